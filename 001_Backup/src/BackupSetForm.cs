@@ -1,0 +1,106 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Rendering;
+using selrozo.Backup;
+
+public sealed partial class BackupSetForm : DevComponents.DotNetBar.Office2007Form
+{
+    private System.Windows.Forms.TabControl tabControl1;
+    private TabPage tabPage1;
+    private Label label1;
+    private TabPage tabPage2;
+    private Label label2;
+    private Label label3;
+    private Button m_btnRemoveFolder;
+    private ListBox m_lbxBackupDirectoryList;
+    private FolderBrowserDialog internalFolderBrowserDlg;
+    private TextBox m_edNameOfBackup;
+    private TextBox m_edDescriptionOfBackup;
+    private Label label4;
+    private TextBox m_edBackupToDir;
+    private Button m_btnFindSaveFolder;
+    private Label label5;
+    private TextBox m_edBackupFolders;
+    private Button m_btnAddFolder;
+    private Button button4;
+
+    private TabPage tabPage3;
+    private Label label6;
+    private LinkLabel m_lnCreateSet;
+    private Panel panelEx1;
+    private ButtonX m_btnCancelNotice;
+    private ButtonX m_btnOKNotice;
+    private ButtonX buttonclose;
+    private Panel m_PAset;
+    private Label label7;
+    private ButtonX m_btnLogFile;
+    private ButtonX m_btnEmail;
+    private ButtonX m_btnProgram;
+    private ButtonX m_btnSound;
+    private ButtonX buttonX1;
+    private ButtonX buttonX2;
+    private ButtonX buttonX3;
+    private Label label9;
+    private Label label8;
+    /// <summary>
+    /// Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components = null;
+
+    // our current set
+    private BackupSetInfo m_CBS = new BackupSetInfo();
+
+    public BackupSetForm()
+    {
+        //
+        // Required for Windows Form Designer support
+        //
+        InitializeComponent();
+        Office2007ColorTable = eOffice2007ColorScheme.Silver;
+        // This replaces the instance made by the field initializer, so every new form gets its own
+        // empty set.
+        m_CBS = new BackupSetInfo();
+    }
+
+    /// <summary>
+    /// bsi must not be null, because its properties are read straight away. The form keeps a
+    /// reference to the caller's object, so changes made through m_CBS are visible to the caller.
+    /// </summary>
+    public BackupSetForm(BackupSetInfo bsi)
+    {
+        //
+        // Required for Windows Form Designer support
+        //
+        InitializeComponent();
+        m_CBS = bsi;
+        // This copy must come after InitializeComponent, because that call creates the text boxes
+        // and list box.
+        m_edNameOfBackup.Text = m_CBS.BackupName;
+        m_edDescriptionOfBackup.Text = m_CBS.BackupDescription;
+        m_edBackupToDir.Text = m_CBS.BackupToDirectory; ;
+        // The folder list can be null because its setter allows it, so the copy is skipped in that
+        // case.
+        if (m_CBS.BackupDirectories != null)
+        {
+            // Entries are copied in order, and duplicates are kept as they are.
+            foreach (var item in m_CBS.BackupDirectories)
+                m_lbxBackupDirectoryList.Items.Add(item);
+        }
+
+    }
+    /// <summary> 
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing)
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+        }
+        base.Dispose(disposing);
+    }
+}

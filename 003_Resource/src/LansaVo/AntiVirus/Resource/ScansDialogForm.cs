@@ -1,0 +1,113 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics;
+using LansaVo.Keystone;
+using System.IO;
+
+
+namespace LansaVo.AntiVirus.Resource
+{
+    public partial class ScansDialogForm : Form
+    {
+        public ScansDialogForm()
+        {
+            InitializeComponent();
+            
+        }
+
+        private void ilinkLabel1_LinkClicked(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void ilinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.Close();
+            System.Diagnostics.Process.Start(StringTable.DecodeString(2091752779));
+        }
+
+
+        private void Update_Click(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(StringTable.DecodeString(2091752601));
+                Close();
+            }
+            catch
+            {
+                FileBug scan = new FileBug();
+                scan.ShowDialog();
+            }
+        }
+
+        private void Resource_scans_Click(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                // Close runs only if the launch returns; when it throws, this dialog stays open
+                // and the problem-report form opens modally over it.
+                System.Diagnostics.Process.Start(StringTable.DecodeString(2091752580));
+                Close();
+            }
+            catch
+            {
+                FileBug scan = new FileBug();
+                scan.ShowDialog();
+            }
+        }
+
+        private void QuickScan(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(StringTable.DecodeString(2091752667));
+                Close();
+            }
+            catch
+            { }
+        }
+
+        private void ilinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                // The second string is passed as the launch arguments, and this dialog stays open
+                // afterwards.
+                System.Diagnostics.Process.Start(StringTable.DecodeString(2091751477), StringTable.DecodeString(2091752492));
+            }
+            catch { }
+        }
+
+        private void Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Runs before the form is first shown; when the file at the decoded path exists, the form
+        /// closes at once and the user never sees it.
+        /// </summary>
+        private void ScansDialogForm_Load(object sender, EventArgs e)
+        {
+            if (File.Exists(StringTable.DecodeString(2091751523)))
+            {
+                this.Close();
+                return;
+            }
+        }
+
+        private void FileBug2(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.Close();
+            System.Diagnostics.Process.Start(StringTable.DecodeString(2091752570));
+        }
+
+        private void ilinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Opens modally, so this dialog stays open underneath until the options form closes.
+            AdvancedScanOptions AdvOptions = new AdvancedScanOptions();
+            AdvOptions.ShowDialog();
+        }
+    }
+}
