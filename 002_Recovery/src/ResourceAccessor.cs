@@ -10,4 +10,24 @@ internal sealed partial class ResourceAccessor
     internal ResourceAccessor()
     {
     }
+
+    internal static global::System.Resources.ResourceManager ResourceManager
+    {
+        get
+        {
+            if (resourceMan == null)
+            {
+                resourceMan = new global::System.Resources.ResourceManager("ResourceAccessor", typeof(ResourceAccessor).Assembly);
+            }
+            return resourceMan;
+        }
+    }
+
+    /// <summary>
+    /// The hidden art stays hidden: this part's resources hold a blank placeholder.
+    /// </summary>
+    internal static global::System.Drawing.Bitmap i()
+    {
+        return (global::System.Drawing.Bitmap)ResourceManager.GetObject("i", resourceCulture);
+    }
 }

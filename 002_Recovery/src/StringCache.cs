@@ -19,5 +19,12 @@ using System.Security.Cryptography;
 	    private static int offset;
 	
 	    private static byte[] keyBytes;
-        
+
+        /// <summary>
+        /// The hidden strings stay undecoded: each id stands for its own decimal digits.
+        /// </summary>
+        internal static string q(int id)
+        {
+            return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
