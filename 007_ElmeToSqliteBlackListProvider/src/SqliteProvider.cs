@@ -30,9 +30,10 @@ namespace ElmeTo.SqliteBlackListProvider
 
             assemblyLocation = Path.Combine(assemblyLocation, connectionString);
 
-            // CodeBase is a URI. After GetDirectoryName and Combine, the path begins with the six
-            // characters "file:\", which are cut off here to leave a plain file path.
-            assemblyLocation = assemblyLocation.Substring(6); // remove file:\ from the uri
+            // CodeBase is a URI. After GetDirectoryName and Combine, the path begins with "file:\"
+            // on Windows and "file:/" elsewhere: cutting "file:" and the backslash after it
+            // leaves a plain file path on both.
+            assemblyLocation = assemblyLocation.Substring(5).TrimStart('\\'); // remove file: from the uri
 
             // Synchronous=OFF makes SQLite skip waiting for data to reach the disk, which makes
             // the large update transactions faster. Cache Size is given in pages.
