@@ -17,10 +17,14 @@ namespace Security.Tests
     {
         private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>What a WhenShown action threw; Run rethrows it once the body is done.</summary>
+        private static Exception actionFailure;
+
         /// <summary>Runs body on a new STA thread, as a program's Main does, and rethrows what it throws.</summary>
         public static void Run(Action body)
         {
             Exception error = null;
+            actionFailure = null;
             var thread = new Thread(() =>
             {
                 try { body(); }
@@ -31,6 +35,7 @@ namespace Security.Tests
             thread.Start();
             if (!thread.Join(TimeSpan.FromSeconds(60)))
                 throw new TimeoutException("The forms did not finish within a minute.");
+            error = error ?? actionFailure;
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -56,7 +61,12 @@ namespace Security.Tests
                 if (form == null)
                     return;
                 timer.Dispose();
-                act(form);
+                try { act(form); }
+                catch (Exception failure)
+                {
+                    actionFailure = actionFailure ?? failure;
+                    form.Close();
+                }
             };
             timer.Start();
         }
