@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -60,4 +62,76 @@ public sealed partial class BackupProgressForm : DevComponents.DotNetBar.Office2
     /// Takes no arguments and returns nothing.
     /// </summary>
     public delegate void ProgressCallback();
+
+    /// <summary>Set when the form closes, so that m_thread stops before the next file.</summary>
+    private volatile bool m_stop;
+
+    private void BackupProgressForm_Load(object sender, System.EventArgs e)
+    {
+        m_bir = new BackupResponseInfo();
+        m_thread = new Thread(BackUp);
+        m_thread.IsBackground = true;
+        m_thread.Start();
+    }
+
+    /// <summary>
+    /// Runs on m_thread: copies every file under each folder of the set into a sub-folder of the
+    /// target named after that folder, and leaves the outcome in m_bir.
+    /// </summary>
+    private void BackUp()
+    {
+        try
+        {
+            List<KeyValuePair<string, string>> copies = new List<KeyValuePair<string, string>>();
+            foreach (string folder in m_CBS.BackupDirectories)
+            {
+                if (!Directory.Exists(folder))
+                    throw new DirectoryNotFoundException("The folder " + folder + " does not exist.");
+                string source = folder.TrimEnd(Path.DirectorySeparatorChar);
+                string target = Path.Combine(m_CBS.BackupToDirectory, Path.GetFileName(source));
+                foreach (string file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+                    copies.Add(new KeyValuePair<string, string>(file, target + file.Substring(source.Length)));
+            }
+            Report(delegate { m_prProgress.Maximum = copies.Count; });
+            foreach (KeyValuePair<string, string> copy in copies)
+            {
+                if (m_stop)
+                    return;
+                Directory.CreateDirectory(Path.GetDirectoryName(copy.Value));
+                File.Copy(copy.Key, copy.Value, true);
+                Report(delegate
+                {
+                    m_lbFileName.Text = copy.Key;
+                    m_prProgress.PerformStep();
+                });
+            }
+        }
+        catch (System.Exception ex) when (ex is IOException || ex is System.UnauthorizedAccessException)
+        {
+            m_bir.SetSuccess(false);
+            m_bir.SetMessage(ex.Message);
+        }
+        Report(delegate { lblStatus.Text = m_bir.GetSuccess() ? "Backup completed." : "Backup failed: " + m_bir.GetMessage(); });
+    }
+
+    /// <summary>Runs callback on the UI thread, unless the form is gone by then.</summary>
+    private void Report(ProgressCallback callback)
+    {
+        BeginInvoke(new ProgressCallback(delegate
+        {
+            if (!IsDisposed)
+                callback();
+        }));
+    }
+
+    private void m_btnCancel_Click(object sender, System.EventArgs e)
+    {
+        Close();
+    }
+
+    private void BackupProgressForm_FormClosing(object sender, FormClosingEventArgs e)
+    {
+        m_stop = true;
+        m_thread.Join();
+    }
 }

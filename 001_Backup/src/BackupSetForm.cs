@@ -103,4 +103,45 @@ public sealed partial class BackupSetForm : DevComponents.DotNetBar.Office2007Fo
         }
         base.Dispose(disposing);
     }
+
+    /// <summary>
+    /// Writes the fields back into m_CBS, where the caller sees them, and closes with OK.
+    /// </summary>
+    private void m_btnOKNotice_Click(object sender, System.EventArgs e)
+    {
+        m_CBS.BackupName = m_edNameOfBackup.Text;
+        m_CBS.BackupDescription = m_edDescriptionOfBackup.Text;
+        m_CBS.BackupToDirectory = m_edBackupToDir.Text;
+        m_CBS.BackupDirectories = new System.Collections.Generic.List<string>();
+        foreach (object item in m_lbxBackupDirectoryList.Items)
+            m_CBS.BackupDirectories.Add((string)item);
+        DialogResult = DialogResult.OK;
+    }
+
+    /// <summary>
+    /// Adds the folder typed in m_edBackupFolders, or one chosen in the folder browser when
+    /// nothing is typed.
+    /// </summary>
+    private void m_btnAddFolder_Click(object sender, System.EventArgs e)
+    {
+        string folder = m_edBackupFolders.Text;
+        if (folder.Length == 0 && internalFolderBrowserDlg.ShowDialog(this) == DialogResult.OK)
+            folder = internalFolderBrowserDlg.SelectedPath;
+        if (folder.Length == 0)
+            return;
+        m_lbxBackupDirectoryList.Items.Add(folder);
+        m_edBackupFolders.Text = string.Empty;
+    }
+
+    private void m_btnRemoveFolder_Click(object sender, System.EventArgs e)
+    {
+        if (m_lbxBackupDirectoryList.SelectedIndex >= 0)
+            m_lbxBackupDirectoryList.Items.RemoveAt(m_lbxBackupDirectoryList.SelectedIndex);
+    }
+
+    private void m_btnFindSaveFolder_Click(object sender, System.EventArgs e)
+    {
+        if (internalFolderBrowserDlg.ShowDialog(this) == DialogResult.OK)
+            m_edBackupToDir.Text = internalFolderBrowserDlg.SelectedPath;
+    }
 }

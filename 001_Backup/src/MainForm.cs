@@ -54,6 +54,68 @@ public sealed partial class MainForm : DevComponents.DotNetBar.Office2007Form
         }
         base.Dispose(disposing);
     }
+
+    /// <summary>
+    /// Shows the list again after a change and chooses the set at index; the count and current
+    /// index follow the list.
+    /// </summary>
+    private void ShowSets(int index)
+    {
+        ((CurrencyManager)m_cbxRestoreSet.BindingContext[viewModel.BackupSetInfoList]).Refresh();
+        m_cbxRestoreSet.SelectedIndex = index;
+        viewModel.BackupSetListCount = viewModel.BackupSetInfoList.Count;
+        viewModel.BackupSetsListCurrentIndex = m_cbxRestoreSet.SelectedIndex;
+    }
+
+    private void m_cbxRestoreSet_SelectedIndexChanged(object sender, System.EventArgs e)
+    {
+        viewModel.BackupSetsListCurrentIndex = m_cbxRestoreSet.SelectedIndex;
+    }
+
+    private void m_lnSetCreate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    {
+        BackupSetInfo bsi = new BackupSetInfo();
+        using (BackupSetForm setForm = new BackupSetForm(bsi))
+        {
+            if (setForm.ShowDialog(this) != DialogResult.OK)
+                return;
+        }
+        viewModel.BackupSetInfoList.Add(bsi);
+        ShowSets(viewModel.BackupSetInfoList.Count - 1);
+    }
+
+    private void m_btnEditSet_Click(object sender, System.EventArgs e)
+    {
+        BackupSetInfo bsi = m_cbxRestoreSet.SelectedItem as BackupSetInfo;
+        if (bsi == null)
+            return;
+        using (BackupSetForm setForm = new BackupSetForm(bsi))
+            setForm.ShowDialog(this);
+        ShowSets(m_cbxRestoreSet.SelectedIndex);
+    }
+
+    private void m_btnRemoveSet_Click(object sender, System.EventArgs e)
+    {
+        int index = m_cbxRestoreSet.SelectedIndex;
+        if (index < 0)
+            return;
+        viewModel.BackupSetInfoList.RemoveAt(index);
+        ShowSets(System.Math.Min(index, viewModel.BackupSetInfoList.Count - 1));
+    }
+
+    private void m_btnOK_Click(object sender, System.EventArgs e)
+    {
+        BackupSetInfo bsi = m_cbxRestoreSet.SelectedItem as BackupSetInfo;
+        if (bsi == null)
+            return;
+        using (BackupProgressForm progressForm = new BackupProgressForm(bsi))
+            progressForm.ShowDialog(this);
+    }
+
+    private void m_btnCancel_Click(object sender, System.EventArgs e)
+    {
+        Close();
+    }
 }
 
 /// <summary>
