@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.Resources;
 
@@ -12,5 +13,105 @@ internal sealed class LocalizedResources
 
 	internal LocalizedResources()
 	{
+	}
+
+	internal static ResourceManager ResourceManager
+	{
+		get
+		{
+			if (resourceMan == null)
+			{
+				resourceMan = new ResourceManager("LocalizedResources", typeof(LocalizedResources).Assembly);
+			}
+			return resourceMan;
+		}
+	}
+
+	/// <summary>
+	/// The hidden art stays hidden: every name holds a blank placeholder.
+	/// </summary>
+	private static Bitmap Art(string name)
+	{
+		return (Bitmap)ResourceManager.GetObject(name, resourceCulture);
+	}
+
+	internal static Bitmap ButtonX1()
+	{
+		return Art("ButtonX1");
+	}
+
+	internal static Bitmap ButtonX2()
+	{
+		return Art("ButtonX2");
+	}
+
+	internal static Bitmap ButtonX3()
+	{
+		return Art("ButtonX3");
+	}
+
+	internal static Bitmap ButtonX12()
+	{
+		return Art("ButtonX12");
+	}
+
+	internal static Bitmap WarningButton()
+	{
+		return Art("WarningButton");
+	}
+
+	internal static Bitmap WarningButtonHover()
+	{
+		return Art("WarningButtonHover");
+	}
+
+	internal static Bitmap MainBackground()
+	{
+		return Art("MainBackground");
+	}
+
+	internal static Bitmap ModeButton()
+	{
+		return Art("ModeButton");
+	}
+
+	internal static Bitmap HeaderBackground()
+	{
+		return Art("HeaderBackground");
+	}
+
+	internal static Bitmap WebButton()
+	{
+		return Art("WebButton");
+	}
+
+	internal static Bitmap i()
+	{
+		return Art("i");
+	}
+
+	internal static Bitmap qz()
+	{
+		return Art("qz");
+	}
+
+	internal static Bitmap bu()
+	{
+		return Art("bu");
+	}
+
+	internal static Bitmap y()
+	{
+		return Art("y");
+	}
+
+	internal static Bitmap DSC_hrLine
+	{
+		get { return Art("DSC_hrLine"); }
+	}
+
+	internal static Bitmap DSC_cpho_33
+	{
+		get { return Art("DSC_cpho_33"); }
 	}
 }

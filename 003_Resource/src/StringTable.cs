@@ -18,4 +18,28 @@ static class StringTable
     /// Presized to 557 entries so it avoids rehashing until that many are cached.
     /// </summary>
     private static readonly Dictionary<int, string> cache = new Dictionary<int, string>(557);
+
+    /// <summary>
+    /// The hidden strings stay undecoded: each id stands for its own decimal digits.
+    /// </summary>
+    public static string DecodeString(int id)
+    {
+        return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
+    /// DecodeString under another name.
+    /// </summary>
+    public static string ck(int id)
+    {
+        return DecodeString(id);
+    }
+
+    /// <summary>
+    /// DecodeString under another name.
+    /// </summary>
+    public static string Get(int id)
+    {
+        return DecodeString(id);
+    }
 }

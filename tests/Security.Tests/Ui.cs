@@ -89,7 +89,12 @@ namespace Security.Tests
         /// <summary>A form's private control or component, by its field name.</summary>
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, Instance).GetValue(owner);
+            for (Type type = owner.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo found = type.GetField(field, Instance | BindingFlags.DeclaredOnly);
+                if (found != null)
+                    return (T)found.GetValue(owner);
+            }
         }
 
         /// <summary>Clicks a link as the mouse does.</summary>
@@ -97,6 +102,21 @@ namespace Security.Tests
         {
             typeof(LinkLabel).GetMethod("OnLinkClicked", Instance)
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        /// <summary>
+        /// Presses a key in a window, as the window system delivers it: Mono's SendKeys reaches no
+        /// window without a window manager, so the key-down message is posted through Mono's own
+        /// window system layer.
+        /// </summary>
+        public static void PressKey(Control window, Keys key)
+        {
+            Type windowSystem = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            MethodInfo post = windowSystem.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Single(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            const int WM_KEYDOWN = 0x100;
+            post.Invoke(null, new object[] { window.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, WM_KEYDOWN), (IntPtr)(int)key, IntPtr.Zero });
+            Settle();
         }
 
         /// <summary>Lets the shown forms handle their pending messages.</summary>
