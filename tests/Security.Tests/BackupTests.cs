@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using selrozo.Backup;
@@ -57,12 +56,7 @@ namespace Security.Tests
             Ui.WhenShown<BackupProgressForm>(progress =>
             {
                 Label status = Ui.Get<Label>(progress, "lblStatus");
-                DateTime deadline = DateTime.Now.AddSeconds(20);
-                while (status.Text == "Backup in progress..." && DateTime.Now < deadline)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                Ui.Until(20, () => status.Text != "Backup in progress...");
                 ProgressBar bar = Ui.Get<ProgressBar>(progress, "m_prProgress");
                 outcome = status.Text + " " + bar.Value + "/" + bar.Maximum;
                 Ui.Get<Button>(progress, "m_btnCancel").PerformClick();

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Axxxxx_s_tracker_cleaner;
 using DevComponents.DotNetBar;
@@ -66,17 +65,8 @@ namespace Security.Tests
             return center;
         }
 
-        /// <summary>Lets the window run until check holds, at most three timer ticks.</summary>
-        private static void Until(Func<bool> check)
-        {
-            DateTime deadline = DateTime.Now.AddSeconds(6.5);
-            while (!check() && DateTime.Now < deadline)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(check());
-        }
+        /// <summary>Three ticks of the window's two-second timer, and a little more.</summary>
+        private const double ThreeTicks = 6.5;
 
         private static string Text(Form form, string control)
         {
@@ -145,11 +135,11 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                Until(() => Text(center, "AutoUpdateStatus") == "Disabled");
+                Ui.Until(ThreeTicks, () => Text(center, "AutoUpdateStatus") == "Disabled");
                 Assert.Equal("Backed Up", Text(center, "AutoBackupStatus"));
                 Settings.Default.AutoBackup = false;
                 Settings.Default.CookiesProtection = false;
-                Until(() => Text(center, "AutoBackupStatus") == "Unprotected");
+                Ui.Until(ThreeTicks, () => Text(center, "AutoBackupStatus") == "Unprotected");
                 Assert.Equal("Unprotected", Text(center, "IDProtectionStatus"));
 
                 string panel = Path.Combine(Path.GetTempPath(), "ESFCntrPanel");
@@ -158,7 +148,7 @@ namespace Security.Tests
                 {
                     try
                     {
-                        Until(() => Text(center, "AutoUpdateStatus") == "Enabled");
+                        Ui.Until(ThreeTicks, () => Text(center, "AutoUpdateStatus") == "Enabled");
                         Assert.Equal("Your computer is protected .", Text(center, "LabelActv"));
                     }
                     finally
@@ -187,11 +177,11 @@ namespace Security.Tests
                 mode.ContextMenuStrip.Items[2].PerformClick();
                 Settings.Default.Reload();
                 Assert.True(Settings.Default.ProdMode && !Settings.Default.NormalMode);
-                Until(() => mode.Text == "Productivity Mode");
+                Ui.Until(ThreeTicks, () => mode.Text == "Productivity Mode");
                 Assert.Equal(150, mode.Width);
 
                 mode.ContextMenuStrip.Items[1].PerformClick();
-                Until(() => mode.Text == "Gaming Mode");
+                Ui.Until(ThreeTicks, () => mode.Text == "Gaming Mode");
                 Assert.Equal(118, mode.Width);
             }
         }
@@ -233,7 +223,7 @@ namespace Security.Tests
             using (ProtectionCenter center = Open())
             {
                 Settings.Default.AutoTune = false;
-                Until(() => Text(center, "AutoTuneStatus") == "Unprotected");
+                Ui.Until(ThreeTicks, () => Text(center, "AutoTuneStatus") == "Unprotected");
                 var panels = new[]
                 {
                     new { Type = typeof(PCSecurityStatusForm), Image = "AutoScanOnButtonX", Status = "AutoUpdateStatus", About = "SecureStatus", Links = new[] { "AutoUpdateStatus", "LabelMissing3" } },
@@ -303,7 +293,7 @@ namespace Security.Tests
                 Assert.True(bugFiled && scanningTab);
                 Settings.Default.Reload();
                 Assert.False(Settings.Default.AutoTune);
-                Until(() => Text(center, "AutoTuneStatus") == "Unprotected");
+                Ui.Until(ThreeTicks, () => Text(center, "AutoTuneStatus") == "Unprotected");
             }
         }
 

@@ -119,6 +119,18 @@ namespace Security.Tests
             Settle();
         }
 
+        /// <summary>Lets the shown forms run until check holds, for at most the given seconds.</summary>
+        public static void Until(double seconds, Func<bool> check)
+        {
+            DateTime deadline = DateTime.Now.AddSeconds(seconds);
+            while (!check() && DateTime.Now < deadline)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(check());
+        }
+
         /// <summary>Lets the shown forms handle their pending messages.</summary>
         public static void Settle()
         {
