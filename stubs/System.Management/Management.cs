@@ -1,6 +1,7 @@
 // Stand-in for Windows Management Instrumentation (System.Management), which Mono does not
 // implement: no WMI service is reached. A method call is written as one line to standard output
-// and answered with an out-parameters object whose ReturnValue is 0.
+// and answered with an out-parameters object whose ReturnValue is 0, or the number that the
+// environment variable WMI_RETURNVALUE gives: a service that refuses the call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,7 +81,7 @@ namespace System.Management
         {
             Console.WriteLine("WMI {0} {1}.{2}({3})", scope.Path, path.Path, methodName, inParameters);
             var outParameters = new ManagementBaseObject();
-            outParameters["ReturnValue"] = 0;
+            outParameters["ReturnValue"] = Convert.ToUInt32(Environment.GetEnvironmentVariable("WMI_RETURNVALUE") ?? "0");
             return outParameters;
         }
     }

@@ -30,26 +30,38 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void CreateGoesThroughManagementWithTheTypedNameAndReportsIt()
+        public void CreateGoesThroughManagementWithTheTypedNameAndReportsWhetherTheServiceMadeIt()
         {
-            string shown = null;
+            string made = null, refused = null;
             string output = Ui.Output(() =>
             {
                 using (var window = new RecoveryCenterUI())
                 {
                     window.Show();
-                    Ui.WhenShown<RestorePointName>(dialog =>
+                    Func<string, string> create = name =>
                     {
-                        Ui.Get<TextBox>(dialog, "nameTextBox").Text = "Before drivers";
-                        Ui.WhenMessageBox(text => shown = text);
-                        Ui.Get<Button>(dialog, "createButton").PerformClick();
-                    });
-                    Ui.Click(Ui.Get<LinkLabel>(window, "createRestorePointLink"));
-                    Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is RestorePointName);
+                        string shown = null;
+                        Ui.WhenShown<RestorePointName>(dialog =>
+                        {
+                            Ui.Get<TextBox>(dialog, "nameTextBox").Text = name;
+                            Ui.WhenMessageBox(text => shown = text);
+                            Ui.Get<Button>(dialog, "createButton").PerformClick();
+                        });
+                        Ui.Click(Ui.Get<LinkLabel>(window, "createRestorePointLink"));
+                        Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is RestorePointName);
+                        return shown;
+                    };
+                    made = create("Before drivers");
+                    Environment.SetEnvironmentVariable("WMI_RETURNVALUE", "1058");
+                    try { refused = create("Before update"); }
+                    finally { Environment.SetEnvironmentVariable("WMI_RETURNVALUE", null); }
                 }
             });
             Assert.Contains("Before drivers", output);
-            Assert.Contains("Before drivers", shown);
+            Assert.Contains("Before drivers", made);
+            Assert.Contains("Before update", output);
+            Assert.NotNull(refused);
+            Assert.DoesNotContain("Before update", refused);
         }
 
         [Fact]

@@ -68,8 +68,10 @@ namespace LansaVo.AntiVirus.Recovery
 		private void createRestorePointLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// ShowDialog is modal, so this window waits until the name dialog closes.
-			RestorePointName restorePointName = new RestorePointName();
-			restorePointName.ShowDialog();
+			using (RestorePointName restorePointName = new RestorePointName())
+			{
+				restorePointName.ShowDialog();
+			}
 		}
 
 		private void systemRestoreLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -49,6 +49,12 @@ namespace LansaVo.AntiVirus.Recovery
 				methodParameters[StringCache.q(642427540)] = 0;
 				methodParameters[StringCache.q(642427533)] = 100;
 				ManagementBaseObject managementBaseObject = managementClass.InvokeMethod(StringCache.q(642427723), methodParameters, null);
+				// A service that refuses the point answers with a non-zero ReturnValue instead of
+				// throwing; it is reported as the failure it is.
+				if (Convert.ToUInt32(managementBaseObject["ReturnValue"]) != 0)
+				{
+					throw new InvalidOperationException();
+				}
 				MessageBox.Show(StringCache.q(642427645) + this.nameTextBox.Text + StringCache.q(642427451), StringCache.q(642427679), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				base.Close();
 			}
