@@ -74,7 +74,7 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void WithoutTheTuneUpProgramTheStartEndsQuietlyAfterItsMessages()
+        public void WithoutTheTuneUpProgramTheStartEndsQuietlyAfterItsMessage()
         {
             // Under the test host the suite programs are missing from the running program's folder.
             string missing = null;
@@ -87,7 +87,7 @@ namespace Security.Tests
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ProtectionCenter);
             });
             Assert.Contains("ESFTuneUp.exe is missing", missing);
-            Assert.True(notice);
+            Assert.False(notice);
         }
 
         [Fact]
@@ -264,16 +264,19 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                bool bugFiled = false, scanningTab = false;
+                int bugsFiled = 0;
+                bool scanningTab = false;
                 Ui.WhenShown<ScansDialogForm>(scans =>
                 {
-                    Ui.WhenShown<FileBug>(bug =>
+                    foreach (string scan in new[] { "ilinkLabel3", "ilinkLabel1" })
                     {
-                        bugFiled = true;
-                        bug.Close();
-                    });
-                    Ui.Click(Ui.Get<LinkLabel>(scans, "ilinkLabel3"));
-                    Ui.Click(Ui.Get<LinkLabel>(scans, "ilinkLabel1"));
+                        Ui.WhenShown<FileBug>(bug =>
+                        {
+                            bugsFiled++;
+                            bug.Close();
+                        });
+                        Ui.Click(Ui.Get<LinkLabel>(scans, scan));
+                    }
                     Assert.True(scans.Visible);
                     Ui.WhenShown<AdvancedScanOptions>(options =>
                     {
@@ -290,7 +293,7 @@ namespace Security.Tests
                     Ui.Get<ButtonX>(scans, "ibuttonX1").PerformClick();
                 });
                 Ui.Click(Ui.Get<LinkLabel>(center, "ClearTracksLink"));
-                Assert.True(bugFiled && scanningTab);
+                Assert.True(bugsFiled == 2 && scanningTab);
                 Settings.Default.Reload();
                 Assert.False(Settings.Default.AutoTune);
                 Ui.Until(ThreeTicks, () => Text(center, "AutoTuneStatus") == "Unprotected");

@@ -36,11 +36,13 @@ namespace LansaVo.AntiVirus.Resource
 
         private void advancedSettingsButton_Click(object sender, EventArgs e)
         {
-            AdvancedSettingsForm settingsForm = new AdvancedSettingsForm();
-            // Select the tab before ShowDialog, which blocks until the settings window closes;
-            // this dialog stays open behind it.
-            settingsForm.tabControl1.SelectedTab = settingsForm.tabPage5;
-            settingsForm.ShowDialog();
+            using (AdvancedSettingsForm settingsForm = new AdvancedSettingsForm())
+            {
+                // Select the tab before ShowDialog, which blocks until the settings window closes;
+                // this dialog stays open behind it.
+                settingsForm.tabControl1.SelectedTab = settingsForm.tabPage5;
+                settingsForm.ShowDialog();
+            }
         }
 
         private void onlineScanButton_Click(object sender, EventArgs e)

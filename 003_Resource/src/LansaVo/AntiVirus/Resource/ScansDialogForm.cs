@@ -65,7 +65,12 @@ namespace LansaVo.AntiVirus.Resource
                 Close();
             }
             catch
-            { }
+            {
+                using (FileBug scan = new FileBug())
+                {
+                    scan.ShowDialog();
+                }
+            }
         }
 
         private void ilinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -76,7 +81,13 @@ namespace LansaVo.AntiVirus.Resource
                 // afterwards.
                 System.Diagnostics.Process.Start(StringTable.DecodeString(2091751477), StringTable.DecodeString(2091752492));
             }
-            catch { }
+            catch
+            {
+                using (FileBug scan = new FileBug())
+                {
+                    scan.ShowDialog();
+                }
+            }
         }
 
         private void Exit_Click(object sender, EventArgs e)
@@ -106,8 +117,10 @@ namespace LansaVo.AntiVirus.Resource
         private void ilinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens modally, so this dialog stays open underneath until the options form closes.
-            AdvancedScanOptions AdvOptions = new AdvancedScanOptions();
-            AdvOptions.ShowDialog();
+            using (AdvancedScanOptions AdvOptions = new AdvancedScanOptions())
+            {
+                AdvOptions.ShowDialog();
+            }
         }
     }
 }

@@ -74,7 +74,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             InitializeComponent();
 
             // ESFTuneUp.exe must sit in the startup folder. If it is absent, the user is told and
-            // the form is closed.
+            // the form is closed, which disposes it, so the constructor goes no further.
             if (File.Exists(Application.StartupPath + "\\ESFTuneUp.exe") == false)
             {
                 MessageBox.Show("The file " + Application.StartupPath + "\\ESFTuneUp.exe is missing.", "Access Denied", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -83,6 +83,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             if (File.Exists(Application.StartupPath + "\\ESFTuneUp.exe") == false)
             {
                 this.Close();
+                return;
             };
 
             // The ReducedFunctionality dialog is modal, so it blocks here before this form is
