@@ -121,6 +121,8 @@ namespace BlackList.Tests
             // The path prefix comes before the host suffix among the variations.
             Assert.Equal(BlackListResult.UrlIsInPhishingList, provider.CheckUrl("http://a.b.c/1/2.html?param=1"));
             Assert.Equal(BlackListResult.UrlIsInMalwareList, provider.CheckUrl("https://www.b.c/other.html"));
+            // Checked in its canonical form, as the lists are kept.
+            Assert.Equal(BlackListResult.UrlIsInPhishingList, provider.CheckUrl("http://A.B.C/1/2.html"));
             Assert.Equal(BlackListResult.UrlIsInPhishingList, provider.CheckUrl("http://1.2.3.4/login?user=1"));
             Assert.Equal(BlackListResult.NotFound, provider.CheckUrl("http://a.c/1/2.html"));
         }

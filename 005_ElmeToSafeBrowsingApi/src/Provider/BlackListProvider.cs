@@ -29,12 +29,12 @@ namespace ElmeTo.SafeBrowsingApi.Provider
 
 		public BlackListResult CheckUrl(string url)
 		{
-			// Used only for logging; the variations below are built from the url as passed in.
+			// The variations below are built from the canonical form, as the stored hashes are.
 			string whatTheUrlLookLike = CanonicalizedUrl.Parse(url);
 
 			Log.DebugFormat("Url: {0} Canonicalized: {1}", url, whatTheUrlLookLike);
 
-			List<string> urlVariationsToTest = GenerateUrlList(url);
+			List<string> urlVariationsToTest = GenerateUrlList(whatTheUrlLookLike);
 
 			Log.InfoFormat("Generated: {0} urls to test against the blacklist", urlVariationsToTest.Count);
 
