@@ -72,7 +72,7 @@ namespace ElmeTo.SqliteBlackListProvider
 
             if (!foreignKeyLookupTable.ContainsKey(listType))
             {
-                SQLiteConnection cn = OpenConnection();
+                using SQLiteConnection cn = OpenConnection();
 
                 using (SQLiteCommand cmd = new SQLiteCommand(cn))
                 {
@@ -109,11 +109,11 @@ namespace ElmeTo.SqliteBlackListProvider
 
             // store the new version number:
 
-            SQLiteConnection cn = OpenConnection();
+            using SQLiteConnection cn = OpenConnection();
 
             // The version row is matched by blacklistid. If no row exists, the UPDATE changes
             // nothing and no row is added.
-            SQLiteTransaction trans = cn.BeginTransaction();
+            using SQLiteTransaction trans = cn.BeginTransaction();
 
             using (SQLiteCommand cmd = new SQLiteCommand(cn))
             {
@@ -140,7 +140,7 @@ namespace ElmeTo.SqliteBlackListProvider
         /// <returns></returns>
         protected override BlackListResult CheckUrlHash(String hashedUrl)
         {
-            SQLiteConnection cn = OpenConnection(); 
+            using SQLiteConnection cn = OpenConnection(); 
 
             BlackListResult result = BlackListResult.UrlIsNotInBlackList;
 
@@ -210,7 +210,7 @@ namespace ElmeTo.SqliteBlackListProvider
                     Log.InfoFormat("Update for blacklist:{0} is incremental update", update.ListType);
 
                     // oDelete each of these urls from the database:
-                    SQLiteConnection cn = OpenConnection();
+                    using SQLiteConnection cn = OpenConnection();
 
                     // All deletes for this list run in one transaction. Without it, SQLite would
                     // commit each row separately, which is far slower.
@@ -271,7 +271,7 @@ namespace ElmeTo.SqliteBlackListProvider
                     Log.InfoFormat("Update for blacklist:{0} is complete update", update.ListType);
 
                     // delete all previous keys for that table:
-                    SQLiteConnection cn = OpenConnection();
+                    using SQLiteConnection cn = OpenConnection();
 
                     // A full update first removes every stored hash for this list. The hashes from
                     // the delta then become the complete list.
@@ -294,7 +294,7 @@ namespace ElmeTo.SqliteBlackListProvider
                 }
 
                 // Add the urls:
-                SQLiteConnection insertConnection = OpenConnection();
+                using SQLiteConnection insertConnection = OpenConnection();
 
                 // Additions always run, for both incremental and full updates, in their own
                 // connection and transaction after the deletes are committed. If an insert throws,
