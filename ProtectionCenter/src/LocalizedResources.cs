@@ -35,24 +35,24 @@ internal sealed class LocalizedResources
 		return (Bitmap)ResourceManager.GetObject(name, resourceCulture);
 	}
 
-	internal static Bitmap ButtonX1()
+	internal static Bitmap UnprotectedButtonHover()
 	{
-		return Art("ButtonX1");
+		return Art("UnprotectedButtonHover");
 	}
 
-	internal static Bitmap ButtonX2()
+	internal static Bitmap ProtectedButton()
 	{
-		return Art("ButtonX2");
+		return Art("ProtectedButton");
 	}
 
-	internal static Bitmap ButtonX3()
+	internal static Bitmap ProtectedButtonHover()
 	{
-		return Art("ButtonX3");
+		return Art("ProtectedButtonHover");
 	}
 
-	internal static Bitmap ButtonX12()
+	internal static Bitmap UnprotectedButton()
 	{
-		return Art("ButtonX12");
+		return Art("UnprotectedButton");
 	}
 
 	internal static Bitmap WarningButton()
@@ -85,24 +85,24 @@ internal sealed class LocalizedResources
 		return Art("WebButton");
 	}
 
-	internal static Bitmap i()
+	internal static Bitmap OnlineScanButton()
 	{
-		return Art("i");
+		return Art("OnlineScanButton");
 	}
 
-	internal static Bitmap qz()
+	internal static Bitmap AdvancedSettingsButton()
 	{
-		return Art("qz");
+		return Art("AdvancedSettingsButton");
 	}
 
-	internal static Bitmap bu()
+	internal static Bitmap NoteIcon()
 	{
-		return Art("bu");
+		return Art("NoteIcon");
 	}
 
-	internal static Bitmap y()
+	internal static Bitmap ScanOptionsBackground()
 	{
-		return Art("y");
+		return Art("ScanOptionsBackground");
 	}
 
 	internal static Bitmap DSC_hrLine

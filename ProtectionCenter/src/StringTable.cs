@@ -26,20 +26,4 @@ static class StringTable
     {
         return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
-
-    /// <summary>
-    /// DecodeString under another name.
-    /// </summary>
-    public static string ck(int id)
-    {
-        return DecodeString(id);
-    }
-
-    /// <summary>
-    /// DecodeString under another name.
-    /// </summary>
-    public static string Get(int id)
-    {
-        return DecodeString(id);
-    }
 }

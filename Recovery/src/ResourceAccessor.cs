@@ -26,8 +26,8 @@ internal sealed partial class ResourceAccessor
     /// <summary>
     /// The hidden art stays hidden: this part's resources hold a blank placeholder.
     /// </summary>
-    internal static global::System.Drawing.Bitmap i()
+    internal static global::System.Drawing.Bitmap Background()
     {
-        return (global::System.Drawing.Bitmap)ResourceManager.GetObject("i", resourceCulture);
+        return (global::System.Drawing.Bitmap)ResourceManager.GetObject("Background", resourceCulture);
     }
 }

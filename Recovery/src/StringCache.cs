@@ -23,7 +23,7 @@ using System.Security.Cryptography;
         /// <summary>
         /// The hidden strings stay undecoded: each id stands for its own decimal digits.
         /// </summary>
-        internal static string q(int id)
+        internal static string DecodeString(int id)
         {
             return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
         }

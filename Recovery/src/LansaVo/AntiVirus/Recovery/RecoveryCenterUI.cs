@@ -80,7 +80,7 @@ namespace LansaVo.AntiVirus.Recovery
 			// system folder.
 			try
 			{
-				Process.Start(StringCache.q(642428873));
+				Process.Start(StringCache.DecodeString(642428873));
 			}
 			catch
 			{
@@ -88,7 +88,7 @@ namespace LansaVo.AntiVirus.Recovery
 				{
 					// SystemDirectory has no trailing separator, so the appended part must start
 					// with one. A failure here is ignored.
-					Process.Start(Environment.SystemDirectory + StringCache.q(642428728));
+					Process.Start(Environment.SystemDirectory + StringCache.DecodeString(642428728));
 				}
 				catch
 				{
@@ -98,26 +98,26 @@ namespace LansaVo.AntiVirus.Recovery
 
 		private void commandLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			Process.Start(StringCache.q(642428690), StringCache.q(642428772));
+			Process.Start(StringCache.DecodeString(642428690), StringCache.DecodeString(642428772));
 		}
 
 		private void pendingLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Thread.Sleep(3000);
-			MessageBox.Show(StringCache.q(642428603));
+			MessageBox.Show(StringCache.DecodeString(642428603));
 		}
 
 		private void toolLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// StartupPath also has no trailing separator.
-			Process.Start(Application.StartupPath + StringCache.q(642428619));
+			Process.Start(Application.StartupPath + StringCache.DecodeString(642428619));
 		}
 
 		private void supportLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			try
 			{
-				Process.Start(StringCache.q(642428473));
+				Process.Start(StringCache.DecodeString(642428473));
 			}
 			catch
 			{
@@ -137,7 +137,7 @@ namespace LansaVo.AntiVirus.Recovery
 		{
 			// Opacity is clamped to 1.0, so this makes the form fully opaque instead of 0.97, and
 			// only when the file exists.
-			if (File.Exists(StringCache.q(642428417)))
+			if (File.Exists(StringCache.DecodeString(642428417)))
 			{
 				base.Opacity = 100.0;
 			}
@@ -178,7 +178,7 @@ namespace LansaVo.AntiVirus.Recovery
 			base.SuspendLayout();
 			this.recoveryTabControl.Controls.Add(this.recoveryTabPage);
 			this.recoveryTabControl.Location = new Point(18, 95);
-			this.recoveryTabControl.Name = StringCache.q(642428534);
+			this.recoveryTabControl.Name = StringCache.DecodeString(642428534);
 			this.recoveryTabControl.SelectedIndex = 0;
 			this.recoveryTabControl.Size = new Size(658, 344);
 			this.recoveryTabControl.TabIndex = 0;
@@ -192,114 +192,114 @@ namespace LansaVo.AntiVirus.Recovery
 			this.recoveryTabPage.Controls.Add(this.createRestorePointLink);
 			this.recoveryTabPage.Controls.Add(this.introLabel);
 			this.recoveryTabPage.Location = new Point(4, 22);
-			this.recoveryTabPage.Name = StringCache.q(642428520);
+			this.recoveryTabPage.Name = StringCache.DecodeString(642428520);
 			this.recoveryTabPage.Padding = new System.Windows.Forms.Padding(3);
 			this.recoveryTabPage.Size = new Size(650, 318);
 			this.recoveryTabPage.TabIndex = 0;
-			this.recoveryTabPage.Text = StringCache.q(642428505);
+			this.recoveryTabPage.Text = StringCache.DecodeString(642428505);
 			this.recoveryTabPage.Click += new EventHandler(this.recoveryTabPage_Click);
 			this.supportLink.ActiveLinkColor = Color.White;
 			this.supportLink.AutoSize = true;
-			this.supportLink.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.supportLink.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.supportLink.LinkColor = Color.WhiteSmoke;
 			this.supportLink.Location = new Point(17, 273);
-			this.supportLink.Name = StringCache.q(642428348);
+			this.supportLink.Name = StringCache.DecodeString(642428348);
 			this.supportLink.Size = new Size(259, 15);
 			this.supportLink.TabIndex = 7;
 			this.supportLink.TabStop = true;
-			this.supportLink.Text = StringCache.q(642428335);
+			this.supportLink.Text = StringCache.DecodeString(642428335);
 			this.supportLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.supportLink_LinkClicked);
 			this.supportHeaderPanel.BackColor = Color.WhiteSmoke;
 			this.supportHeaderPanel.Controls.Add(this.supportHeaderLabel);
 			this.supportHeaderPanel.Location = new Point(0, 228);
-			this.supportHeaderPanel.Name = StringCache.q(642428387);
+			this.supportHeaderPanel.Name = StringCache.DecodeString(642428387);
 			this.supportHeaderPanel.Size = new Size(650, 32);
 			this.supportHeaderPanel.TabIndex = 6;
 			this.supportHeaderLabel.AutoSize = true;
-			this.supportHeaderLabel.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.supportHeaderLabel.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.supportHeaderLabel.Location = new Point(6, 8);
-			this.supportHeaderLabel.Name = StringCache.q(642428398);
+			this.supportHeaderLabel.Name = StringCache.DecodeString(642428398);
 			this.supportHeaderLabel.Size = new Size(60, 15);
 			this.supportHeaderLabel.TabIndex = 5;
-			this.supportHeaderLabel.Text = StringCache.q(642428381);
+			this.supportHeaderLabel.Text = StringCache.DecodeString(642428381);
 			this.toolsHeaderPanel.BackColor = Color.WhiteSmoke;
 			this.toolsHeaderPanel.Controls.Add(this.toolsHeaderLabel);
 			this.toolsHeaderPanel.Location = new Point(0, 147);
-			this.toolsHeaderPanel.Name = StringCache.q(642428362);
+			this.toolsHeaderPanel.Name = StringCache.DecodeString(642428362);
 			this.toolsHeaderPanel.Size = new Size(650, 32);
 			this.toolsHeaderPanel.TabIndex = 5;
 			this.toolsHeaderLabel.AutoSize = true;
-			this.toolsHeaderLabel.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.toolsHeaderLabel.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.toolsHeaderLabel.Location = new Point(6, 8);
-			this.toolsHeaderLabel.Name = StringCache.q(642428217);
+			this.toolsHeaderLabel.Name = StringCache.DecodeString(642428217);
 			this.toolsHeaderLabel.Size = new Size(76, 15);
 			this.toolsHeaderLabel.TabIndex = 5;
-			this.toolsHeaderLabel.Text = StringCache.q(642428196);
+			this.toolsHeaderLabel.Text = StringCache.DecodeString(642428196);
 			this.restoreHeaderPanel.BackColor = Color.WhiteSmoke;
 			this.restoreHeaderPanel.Controls.Add(this.restoreHeaderLabel);
 			this.restoreHeaderPanel.Location = new Point(0, 0);
-			this.restoreHeaderPanel.Name = StringCache.q(642428184);
+			this.restoreHeaderPanel.Name = StringCache.DecodeString(642428184);
 			this.restoreHeaderPanel.Size = new Size(650, 32);
 			this.restoreHeaderPanel.TabIndex = 4;
 			this.restoreHeaderPanel.Paint += new PaintEventHandler(this.restoreHeaderPanel_Paint);
 			this.restoreHeaderLabel.AutoSize = true;
-			this.restoreHeaderLabel.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.restoreHeaderLabel.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.restoreHeaderLabel.Location = new Point(6, 8);
-			this.restoreHeaderLabel.Name = StringCache.q(642428167);
+			this.restoreHeaderLabel.Name = StringCache.DecodeString(642428167);
 			this.restoreHeaderLabel.Size = new Size(139, 15);
 			this.restoreHeaderLabel.TabIndex = 5;
-			this.restoreHeaderLabel.Text = StringCache.q(642428274);
+			this.restoreHeaderLabel.Text = StringCache.DecodeString(642428274);
 			this.toolLink.ActiveLinkColor = Color.White;
 			this.toolLink.AutoSize = true;
-			this.toolLink.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.toolLink.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.toolLink.LinkColor = Color.WhiteSmoke;
 			this.toolLink.Location = new Point(17, 194);
-			this.toolLink.Name = StringCache.q(642428241);
+			this.toolLink.Name = StringCache.DecodeString(642428241);
 			this.toolLink.Size = new Size(270, 15);
 			this.toolLink.TabIndex = 3;
 			this.toolLink.TabStop = true;
-			this.toolLink.Text = StringCache.q(642428224);
+			this.toolLink.Text = StringCache.DecodeString(642428224);
 			this.toolLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.toolLink_LinkClicked);
 			this.systemRestoreLink.ActiveLinkColor = Color.White;
 			this.systemRestoreLink.AutoSize = true;
-			this.systemRestoreLink.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.systemRestoreLink.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.systemRestoreLink.LinkColor = Color.WhiteSmoke;
 			this.systemRestoreLink.Location = new Point(17, 110);
-			this.systemRestoreLink.Name = StringCache.q(642428059);
+			this.systemRestoreLink.Name = StringCache.DecodeString(642428059);
 			this.systemRestoreLink.Size = new Size(213, 15);
 			this.systemRestoreLink.TabIndex = 2;
 			this.systemRestoreLink.TabStop = true;
-			this.systemRestoreLink.Text = StringCache.q(642428042);
+			this.systemRestoreLink.Text = StringCache.DecodeString(642428042);
 			this.systemRestoreLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.systemRestoreLink_LinkClicked);
 			this.createRestorePointLink.ActiveLinkColor = Color.White;
 			this.createRestorePointLink.AutoSize = true;
-			this.createRestorePointLink.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.createRestorePointLink.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.createRestorePointLink.LinkColor = Color.WhiteSmoke;
 			this.createRestorePointLink.Location = new Point(17, 86);
-			this.createRestorePointLink.Name = StringCache.q(642428121);
+			this.createRestorePointLink.Name = StringCache.DecodeString(642428121);
 			this.createRestorePointLink.Size = new Size(111, 15);
 			this.createRestorePointLink.TabIndex = 1;
 			this.createRestorePointLink.TabStop = true;
-			this.createRestorePointLink.Text = StringCache.q(642428104);
+			this.createRestorePointLink.Text = StringCache.DecodeString(642428104);
 			this.createRestorePointLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.createRestorePointLink_LinkClicked);
 			this.introLabel.AutoSize = true;
 			this.introLabel.BackColor = Color.Transparent;
-			this.introLabel.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.introLabel.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.introLabel.ForeColor = Color.White;
 			this.introLabel.Location = new Point(17, 46);
-			this.introLabel.Name = StringCache.q(642427941);
+			this.introLabel.Name = StringCache.DecodeString(642427941);
 			this.introLabel.Size = new Size(606, 30);
 			this.introLabel.TabIndex = 0;
-			this.introLabel.Text = StringCache.q(642427920);
+			this.introLabel.Text = StringCache.DecodeString(642427920);
 			this.titleLabel.AutoSize = true;
 			this.titleLabel.BackColor = Color.Transparent;
-			this.titleLabel.Font = new Font(StringCache.q(642427890), 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			this.titleLabel.Font = new Font(StringCache.DecodeString(642427890), 12f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
 			this.titleLabel.ForeColor = Color.White;
 			this.titleLabel.Location = new Point(18, 27);
-			this.titleLabel.Name = StringCache.q(642427902);
+			this.titleLabel.Name = StringCache.DecodeString(642427902);
 			this.titleLabel.Size = new Size(82, 19);
 			this.titleLabel.TabIndex = 2;
-			this.titleLabel.Text = StringCache.q(642427885);
+			this.titleLabel.Text = StringCache.DecodeString(642427885);
 			this.closeButton.AccessibleRole = AccessibleRole.PushButton;
 			this.closeButton.AutoSizeMode = AutoSizeMode.GrowOnly;
 			this.closeButton.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
@@ -307,32 +307,32 @@ namespace LansaVo.AntiVirus.Recovery
 			this.closeButton.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.None;
 			this.closeButton.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
 			this.closeButton.Location = new Point(573, 457);
-			this.closeButton.Name = StringCache.q(642427866);
+			this.closeButton.Name = StringCache.DecodeString(642427866);
 			this.closeButton.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
 			this.closeButton.RenderMode = eRenderMode.Instance;
 			this.closeButton.Size = new Size(103, 28);
 			this.closeButton.Style = eDotNetBarStyle.Office2007;
 			this.closeButton.TabIndex = 3;
-			this.closeButton.Text = StringCache.q(642427851);
+			this.closeButton.Text = StringCache.DecodeString(642427851);
 			this.closeButton.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
 			this.closeButton.Click += new EventHandler(this.closeButton_Click);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.BackColor = Color.Black;
-			base.BackgroundImage = (Image)ResourceAccessor.i();
+			base.BackgroundImage = ResourceAccessor.Background();
 			base.BackgroundImageLayout = ImageLayout.None;
 			base.ClientSize = new Size(696, 497);
 			base.Controls.Add(this.closeButton);
 			base.Controls.Add(this.titleLabel);
 			base.Controls.Add(this.recoveryTabControl);
-			base.Icon = (Icon)resources.GetObject(StringCache.q(642427703));
+			base.Icon = (Icon)resources.GetObject(StringCache.DecodeString(642427703));
 			base.MaximizeBox = false;
 			base.MaximumSize = new Size(704, 531);
 			base.MinimumSize = new Size(704, 531);
-			base.Name = StringCache.q(642427686);
+			base.Name = StringCache.DecodeString(642427686);
 			base.Opacity = 0.97;
 			base.StartPosition = FormStartPosition.CenterScreen;
-			this.Text = StringCache.q(642427679);
+			this.Text = StringCache.DecodeString(642427679);
 			base.Load += new EventHandler(this.RecoveryCenterUI_Load);
 			this.recoveryTabControl.ResumeLayout(false);
 			this.recoveryTabPage.ResumeLayout(false);

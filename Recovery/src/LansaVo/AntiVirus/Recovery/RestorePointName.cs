@@ -37,30 +37,30 @@ namespace LansaVo.AntiVirus.Recovery
 			try
 			{
 				// Each click makes one attempt, and both success and failure close the dialog.
-				ManagementScope scope = new ManagementScope(StringCache.q(642427766));
-				ManagementPath path = new ManagementPath(StringCache.q(642427735));
+				ManagementScope scope = new ManagementScope(StringCache.DecodeString(642427766));
+				ManagementPath path = new ManagementPath(StringCache.DecodeString(642427735));
 				ObjectGetOptions options = new ObjectGetOptions();
 				ManagementClass managementClass = new ManagementClass(scope, path, options);
 				// This method name must match the one invoked below, or the parameter set won't
 				// fit the call.
-				ManagementBaseObject methodParameters = managementClass.GetMethodParameters(StringCache.q(642427723));
+				ManagementBaseObject methodParameters = managementClass.GetMethodParameters(StringCache.DecodeString(642427723));
 				// The name goes in exactly as typed, with no trimming or check, even when empty.
-				methodParameters[StringCache.q(642427554)] = this.nameTextBox.Text;
-				methodParameters[StringCache.q(642427540)] = 0;
-				methodParameters[StringCache.q(642427533)] = 100;
-				ManagementBaseObject managementBaseObject = managementClass.InvokeMethod(StringCache.q(642427723), methodParameters, null);
+				methodParameters[StringCache.DecodeString(642427554)] = this.nameTextBox.Text;
+				methodParameters[StringCache.DecodeString(642427540)] = 0;
+				methodParameters[StringCache.DecodeString(642427533)] = 100;
+				ManagementBaseObject managementBaseObject = managementClass.InvokeMethod(StringCache.DecodeString(642427723), methodParameters, null);
 				// A service that refuses the point answers with a non-zero ReturnValue instead of
 				// throwing; it is reported as the failure it is.
 				if (Convert.ToUInt32(managementBaseObject["ReturnValue"]) != 0)
 				{
 					throw new InvalidOperationException();
 				}
-				MessageBox.Show(StringCache.q(642427645) + this.nameTextBox.Text + StringCache.q(642427451), StringCache.q(642427679), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show(StringCache.DecodeString(642427645) + this.nameTextBox.Text + StringCache.DecodeString(642427451), StringCache.DecodeString(642427679), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				base.Close();
 			}
 			catch
 			{
-				MessageBox.Show(StringCache.q(642427503), StringCache.q(642427679), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(StringCache.DecodeString(642427503), StringCache.DecodeString(642427679), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				base.Close();
 			}
 		}
@@ -93,38 +93,38 @@ namespace LansaVo.AntiVirus.Recovery
 			this.createButton = new Button();
 			base.SuspendLayout();
 			this.titleLabel.AutoSize = true;
-			this.titleLabel.Font = new Font(StringCache.q(642428495), 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.titleLabel.Font = new Font(StringCache.DecodeString(642428495), 12f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.titleLabel.ForeColor = Color.White;
 			this.titleLabel.Location = new Point(24, 19);
-			this.titleLabel.Name = StringCache.q(642427941);
+			this.titleLabel.Name = StringCache.DecodeString(642427941);
 			this.titleLabel.Size = new Size(181, 21);
 			this.titleLabel.TabIndex = 0;
-			this.titleLabel.Text = StringCache.q(642427198);
+			this.titleLabel.Text = StringCache.DecodeString(642427198);
 			this.descriptionLabel.AutoSize = true;
-			this.descriptionLabel.Font = new Font(StringCache.q(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			this.descriptionLabel.Font = new Font(StringCache.DecodeString(642428495), 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			this.descriptionLabel.ForeColor = Color.White;
 			this.descriptionLabel.Location = new Point(25, 51);
-			this.descriptionLabel.Name = StringCache.q(642427902);
+			this.descriptionLabel.Name = StringCache.DecodeString(642427902);
 			this.descriptionLabel.Size = new Size(427, 75);
 			this.descriptionLabel.TabIndex = 1;
-			this.descriptionLabel.Text = resources.GetString(StringCache.q(642427167));
+			this.descriptionLabel.Text = resources.GetString(StringCache.DecodeString(642427167));
 			this.nameTextBox.Location = new Point(28, 150);
-			this.nameTextBox.Name = StringCache.q(642427249);
+			this.nameTextBox.Name = StringCache.DecodeString(642427249);
 			this.nameTextBox.Size = new Size(514, 20);
 			this.nameTextBox.TabIndex = 2;
-			this.nameTextBox.Text = StringCache.q(642427262);
+			this.nameTextBox.Text = StringCache.DecodeString(642427262);
 			this.cancelButton.Location = new Point(467, 225);
-			this.cancelButton.Name = StringCache.q(642427212);
+			this.cancelButton.Name = StringCache.DecodeString(642427212);
 			this.cancelButton.Size = new Size(75, 23);
 			this.cancelButton.TabIndex = 3;
-			this.cancelButton.Text = StringCache.q(642427066);
+			this.cancelButton.Text = StringCache.DecodeString(642427066);
 			this.cancelButton.UseVisualStyleBackColor = true;
 			this.cancelButton.Click += new EventHandler(this.cancelButton_Click);
 			this.createButton.Location = new Point(386, 225);
-			this.createButton.Name = StringCache.q(642427049);
+			this.createButton.Name = StringCache.DecodeString(642427049);
 			this.createButton.Size = new Size(75, 23);
 			this.createButton.TabIndex = 4;
-			this.createButton.Text = StringCache.q(642427031);
+			this.createButton.Text = StringCache.DecodeString(642427031);
 			this.createButton.UseVisualStyleBackColor = true;
 			this.createButton.Click += new EventHandler(this.createButton_Click);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -136,14 +136,14 @@ namespace LansaVo.AntiVirus.Recovery
 			base.Controls.Add(this.nameTextBox);
 			base.Controls.Add(this.descriptionLabel);
 			base.Controls.Add(this.titleLabel);
-			base.Icon = (Icon)resources.GetObject(StringCache.q(642427703));
+			base.Icon = (Icon)resources.GetObject(StringCache.DecodeString(642427703));
 			base.MaximizeBox = false;
 			base.MaximumSize = new Size(584, 298);
 			base.MinimizeBox = false;
 			base.MinimumSize = new Size(584, 298);
-			base.Name = StringCache.q(642427038);
+			base.Name = StringCache.DecodeString(642427038);
 			base.StartPosition = FormStartPosition.CenterScreen;
-			this.Text = StringCache.q(642427127);
+			this.Text = StringCache.DecodeString(642427127);
 			base.Load += new EventHandler(this.RestorePointName_Load);
 			base.ResumeLayout(false);
 			base.PerformLayout();

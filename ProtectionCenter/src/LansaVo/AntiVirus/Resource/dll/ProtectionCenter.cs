@@ -321,13 +321,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             System.GC.Collect();
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoUpdate == false)
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX12();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX1();
+                AutoScanOnButtonX.Image = LocalizedResources.UnprotectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
             }
             else
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX2();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX3();
+                AutoScanOnButtonX.Image = LocalizedResources.ProtectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoUpdate == false)
             {
@@ -347,13 +347,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoScan == false)
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX12();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX1();
+                AutoScanOnButtonX.Image = LocalizedResources.UnprotectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
             }
             else
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX2();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX3();
+                AutoScanOnButtonX.Image = LocalizedResources.ProtectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoScan == false)
             {
@@ -377,13 +377,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             Process[] isPcProcessRunning = Process.GetProcessesByName("ESFCntrPanel");
             if (isPcProcessRunning.Length == 0)
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX12();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX1();
+                AutoScanOnButtonX.Image = LocalizedResources.UnprotectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
             }
             else
             {
-                AutoScanOnButtonX.Image = LocalizedResources.ButtonX2();
-                AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX3();
+                AutoScanOnButtonX.Image = LocalizedResources.ProtectedButton();
+                AutoScanOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (isPcProcessRunning.Length == 0)
             {
@@ -440,7 +440,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             
             // When switched off, backup and tune-up show the warning images, while the scan and
-            // identity panels use ButtonX12 and ButtonX1.
+            // identity panels use UnprotectedButton and its hover image.
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoBackup == false)
             {
                 AutoBackupOnButtonX.Image = LocalizedResources.WarningButton();
@@ -448,8 +448,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             else
             {
-                AutoBackupOnButtonX.Image = LocalizedResources.ButtonX2();
-                AutoBackupOnButtonX.HoverImage = LocalizedResources.ButtonX3();
+                AutoBackupOnButtonX.Image = LocalizedResources.ProtectedButton();
+                AutoBackupOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoBackup == false)
             {
@@ -474,8 +474,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             else
             {
-                AutoTuneOnButtonX.Image = LocalizedResources.ButtonX2();
-                AutoTuneOnButtonX.HoverImage = LocalizedResources.ButtonX3();
+                AutoTuneOnButtonX.Image = LocalizedResources.ProtectedButton();
+                AutoTuneOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoTune == false)
             {
@@ -497,13 +497,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             // overrides whatever ToolbarEnabled set here.
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.ToolbarEnabled == false)
             {
-                IDProtectionButtonX.Image = LocalizedResources.ButtonX12();
-                IDProtectionButtonX.HoverImage = LocalizedResources.ButtonX1();
+                IDProtectionButtonX.Image = LocalizedResources.UnprotectedButton();
+                IDProtectionButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
             }
             else
             {
-                IDProtectionButtonX.Image = LocalizedResources.ButtonX2();
-                IDProtectionButtonX.HoverImage = LocalizedResources.ButtonX3();
+                IDProtectionButtonX.Image = LocalizedResources.ProtectedButton();
+                IDProtectionButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.ToolbarEnabled == false)
             {
@@ -523,13 +523,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.CookiesProtection == false)
             {
-                IDProtectionButtonX.Image = LocalizedResources.ButtonX12();
-                IDProtectionButtonX.HoverImage = LocalizedResources.ButtonX1();
+                IDProtectionButtonX.Image = LocalizedResources.UnprotectedButton();
+                IDProtectionButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
             }
             else
             {
-                IDProtectionButtonX.Image = LocalizedResources.ButtonX2();
-                IDProtectionButtonX.HoverImage = LocalizedResources.ButtonX3();
+                IDProtectionButtonX.Image = LocalizedResources.ProtectedButton();
+                IDProtectionButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.CookiesProtection == false)
             {
@@ -704,7 +704,7 @@ namespace LansaVo.AntiVirus.Resource.dll
 
         private void WebLink_Click(object sender, EventArgs e)
         {
-            Process.Start(StringTable.Get(2091752601));
+            Process.Start(StringTable.DecodeString(2091752601));
         }
 
         private void LinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -1035,7 +1035,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.SecurityMode.BackColor = System.Drawing.Color.Transparent;
             this.SecurityMode.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.SecurityMode.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.SecurityMode.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SecurityMode.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SecurityMode.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.SecurityMode.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
             this.SecurityMode.Image = LocalizedResources.ModeButton();
@@ -1051,9 +1051,9 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.GameButtonItem,
             this.ProductivityButtonItem});
             this.SecurityMode.TabIndex = 18;
-            this.SecurityMode.Text = StringTable.Get(2091765946);
+            this.SecurityMode.Text = StringTable.DecodeString(2091765946);
             this.SecurityMode.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
-            this.SecurityMode.Tooltip = StringTable.Get(2091765925);
+            this.SecurityMode.Tooltip = StringTable.DecodeString(2091765925);
             this.SecurityMode.Click += new System.EventHandler(this.SecurityMode_Click);
             // 
             // NormalButtonItem
@@ -1072,8 +1072,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.NormalButtonItem.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
             this.NormalButtonItem.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.NormalButtonItem.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
-            this.NormalButtonItem.Text = StringTable.Get(2091765823);
-            this.NormalButtonItem.Tooltip = StringTable.Get(2091765795);
+            this.NormalButtonItem.Text = StringTable.DecodeString(2091765823);
+            this.NormalButtonItem.Tooltip = StringTable.DecodeString(2091765795);
             this.NormalButtonItem.Click += new System.EventHandler(this.NormalButtonItem_Click);
             // 
             // GameButtonItem
@@ -1092,8 +1092,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.GameButtonItem.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
             this.GameButtonItem.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.GameButtonItem.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
-            this.GameButtonItem.Text = StringTable.Get(2091766718);
-            this.GameButtonItem.Tooltip = StringTable.Get(2091766690);
+            this.GameButtonItem.Text = StringTable.DecodeString(2091766718);
+            this.GameButtonItem.Tooltip = StringTable.DecodeString(2091766690);
             this.GameButtonItem.Click += new System.EventHandler(this.GameButtonItem_Click);
             // 
             // ProductivityButtonItem
@@ -1112,8 +1112,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ProductivityButtonItem.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
             this.ProductivityButtonItem.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.ProductivityButtonItem.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
-            this.ProductivityButtonItem.Text = StringTable.Get(2091766589);
-            this.ProductivityButtonItem.Tooltip = StringTable.Get(2091766559);
+            this.ProductivityButtonItem.Text = StringTable.DecodeString(2091766589);
+            this.ProductivityButtonItem.Tooltip = StringTable.DecodeString(2091766559);
             this.ProductivityButtonItem.Click += new System.EventHandler(this.ProductivityButtonItem_Click);
             // 
             // ButtonX6
@@ -1123,7 +1123,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ButtonX6.BackColor = System.Drawing.Color.Transparent;
             this.ButtonX6.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.ButtonX6.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.ButtonX6.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonX6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonX6.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.ButtonX6.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
             this.ButtonX6.Image = LocalizedResources.WebButton();
@@ -1137,9 +1137,9 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ButtonX6.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.PerformanceMoniter});
             this.ButtonX6.TabIndex = 17;
-            this.ButtonX6.Text = StringTable.Get(2091766441);
+            this.ButtonX6.Text = StringTable.DecodeString(2091766441);
             this.ButtonX6.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
-            this.ButtonX6.Tooltip = StringTable.Get(2091766422);
+            this.ButtonX6.Tooltip = StringTable.DecodeString(2091766422);
             this.ButtonX6.Click += new System.EventHandler(this.pictureBox3_Click);
             // 
             // PerformanceMoniter
@@ -1158,8 +1158,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.PerformanceMoniter.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
             this.PerformanceMoniter.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
             this.PerformanceMoniter.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
-            this.PerformanceMoniter.Text = StringTable.Get(2091766493);
-            this.PerformanceMoniter.Tooltip = StringTable.Get(2091766471);
+            this.PerformanceMoniter.Text = StringTable.DecodeString(2091766493);
+            this.PerformanceMoniter.Tooltip = StringTable.DecodeString(2091766471);
             this.PerformanceMoniter.Click += new System.EventHandler(this.ButtonX6_Click);
             // 
             // BackPanel
@@ -1175,7 +1175,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             // LabelSleep
             // 
             this.LabelSleep.AutoSize = true;
-            this.LabelSleep.Font = new System.Drawing.Font(StringTable.Get(2091749458), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSleep.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelSleep.ForeColor = System.Drawing.Color.White;
             this.LabelSleep.Location = new System.Drawing.Point(149, 11);
             this.LabelSleep.Name = "LabelSleep";
@@ -1195,7 +1195,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             // LabelActv
             // 
             this.LabelActv.AutoSize = true;
-            this.LabelActv.Font = new System.Drawing.Font(StringTable.Get(2091749458), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv.ForeColor = System.Drawing.Color.White;
             this.LabelActv.Location = new System.Drawing.Point(29, 10);
             this.LabelActv.Name = "LabelActv";
@@ -1228,8 +1228,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoScanOnButtonX.DialogResult = System.Windows.Forms.DialogResult.None;
             this.AutoScanOnButtonX.FocusCuesEnabled = false;
             this.AutoScanOnButtonX.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Image;
-            this.AutoScanOnButtonX.HoverImage = LocalizedResources.ButtonX3();
-            this.AutoScanOnButtonX.Image = LocalizedResources.ButtonX2();
+            this.AutoScanOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
+            this.AutoScanOnButtonX.Image = LocalizedResources.ProtectedButton();
             this.AutoScanOnButtonX.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
             this.AutoScanOnButtonX.Location = new System.Drawing.Point(62, 59);
             this.AutoScanOnButtonX.Name = "AutoScanOnButtonX";
@@ -1239,7 +1239,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoScanOnButtonX.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.AutoScanOnButtonX.TabIndex = 29;
             this.AutoScanOnButtonX.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
-            this.AutoScanOnButtonX.Tooltip = StringTable.Get(2091767218);
+            this.AutoScanOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoScanOnButtonX.Click += new System.EventHandler(this.AutoScanOnButtonX_Click);
             // 
             // LabelMissing3
@@ -1247,7 +1247,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelMissing3.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelMissing3.AutoSize = true;
             this.LabelMissing3.BackColor = System.Drawing.Color.Transparent;
-            this.LabelMissing3.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelMissing3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelMissing3.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelMissing3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelMissing3.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1257,7 +1257,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelMissing3.Size = new System.Drawing.Size(77, 13);
             this.LabelMissing3.TabIndex = 15;
             this.LabelMissing3.TabStop = true;
-            this.LabelMissing3.Text = StringTable.Get(2091767190);
+            this.LabelMissing3.Text = StringTable.DecodeString(2091767190);
             this.LabelMissing3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMissing3_LinkClicked);
             // 
             // LabelMissing2
@@ -1265,7 +1265,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelMissing2.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelMissing2.AutoSize = true;
             this.LabelMissing2.BackColor = System.Drawing.Color.Transparent;
-            this.LabelMissing2.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelMissing2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelMissing2.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelMissing2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelMissing2.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1275,19 +1275,19 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelMissing2.Size = new System.Drawing.Size(91, 13);
             this.LabelMissing2.TabIndex = 14;
             this.LabelMissing2.TabStop = true;
-            this.LabelMissing2.Text = StringTable.Get(2091767170);
+            this.LabelMissing2.Text = StringTable.DecodeString(2091767170);
             this.LabelMissing2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMissing2_LinkClicked);
             // 
             // SecureStatus
             // 
             this.SecureStatus.AutoSize = true;
-            this.SecureStatus.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SecureStatus.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SecureStatus.ForeColor = System.Drawing.Color.White;
             this.SecureStatus.Location = new System.Drawing.Point(18, 144);
             this.SecureStatus.Name = "SecureStatus";
             this.SecureStatus.Size = new System.Drawing.Size(145, 30);
             this.SecureStatus.TabIndex = 13;
-            this.SecureStatus.Text = StringTable.Get(2091767258);
+            this.SecureStatus.Text = StringTable.DecodeString(2091767258);
             this.SecureStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // AutoUpdateStatus
@@ -1295,7 +1295,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoUpdateStatus.ActiveLinkColor = System.Drawing.Color.Orange;
             this.AutoUpdateStatus.AutoSize = true;
             this.AutoUpdateStatus.BackColor = System.Drawing.Color.Transparent;
-            this.AutoUpdateStatus.Font = new System.Drawing.Font(StringTable.Get(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AutoUpdateStatus.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.AutoUpdateStatus.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.AutoUpdateStatus.LinkColor = System.Drawing.Color.Gainsboro;
             this.AutoUpdateStatus.Location = new System.Drawing.Point(51, 110);
@@ -1310,20 +1310,20 @@ namespace LansaVo.AntiVirus.Resource.dll
             // MyComputerLabel
             // 
             this.MyComputerLabel.AutoSize = true;
-            this.MyComputerLabel.Font = new System.Drawing.Font(StringTable.Get(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MyComputerLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MyComputerLabel.ForeColor = System.Drawing.Color.White;
             this.MyComputerLabel.Location = new System.Drawing.Point(12, 21);
             this.MyComputerLabel.Name = "MyComputerLabel";
             this.MyComputerLabel.Size = new System.Drawing.Size(176, 25);
             this.MyComputerLabel.TabIndex = 0;
-            this.MyComputerLabel.Text = StringTable.Get(2091767053);
+            this.MyComputerLabel.Text = StringTable.DecodeString(2091767053);
             // 
             // LabelActv12
             // 
             this.LabelActv12.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv12.AutoSize = true;
             this.LabelActv12.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv12.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv12.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv12.ForeColor = System.Drawing.Color.Red;
             this.LabelActv12.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv12.LinkColor = System.Drawing.Color.Red;
@@ -1332,7 +1332,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv12.Size = new System.Drawing.Size(268, 17);
             this.LabelActv12.TabIndex = 16;
             this.LabelActv12.TabStop = true;
-            this.LabelActv12.Text = StringTable.Get(2091767136);
+            this.LabelActv12.Text = StringTable.DecodeString(2091767136);
             this.LabelActv12.Visible = false;
             this.LabelActv12.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv12_LinkClicked);
             // 
@@ -1361,8 +1361,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupOnButtonX.DialogResult = System.Windows.Forms.DialogResult.None;
             this.AutoBackupOnButtonX.FocusCuesEnabled = false;
             this.AutoBackupOnButtonX.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Image;
-            this.AutoBackupOnButtonX.HoverImage = LocalizedResources.ButtonX3();
-            this.AutoBackupOnButtonX.Image = LocalizedResources.ButtonX2();
+            this.AutoBackupOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
+            this.AutoBackupOnButtonX.Image = LocalizedResources.ProtectedButton();
             this.AutoBackupOnButtonX.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
             this.AutoBackupOnButtonX.Location = new System.Drawing.Point(75, 59);
             this.AutoBackupOnButtonX.Name = "AutoBackupOnButtonX";
@@ -1372,19 +1372,19 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupOnButtonX.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.AutoBackupOnButtonX.TabIndex = 30;
             this.AutoBackupOnButtonX.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
-            this.AutoBackupOnButtonX.Tooltip = StringTable.Get(2091767218);
+            this.AutoBackupOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoBackupOnButtonX.Click += new System.EventHandler(this.AutoBackupOnButtonX_Click);
             // 
             // LabelSleep2
             // 
             this.LabelSleep2.AutoSize = true;
-            this.LabelSleep2.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSleep2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelSleep2.ForeColor = System.Drawing.Color.White;
             this.LabelSleep2.Location = new System.Drawing.Point(9, 144);
             this.LabelSleep2.Name = "LabelSleep2";
             this.LabelSleep2.Size = new System.Drawing.Size(184, 30);
             this.LabelSleep2.TabIndex = 16;
-            this.LabelSleep2.Text = StringTable.Get(2091766920);
+            this.LabelSleep2.Text = StringTable.DecodeString(2091766920);
             this.LabelSleep2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // LabelActv8
@@ -1392,7 +1392,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv8.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv8.AutoSize = true;
             this.LabelActv8.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv8.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv8.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv8.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelActv8.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv8.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1402,7 +1402,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv8.Size = new System.Drawing.Size(77, 13);
             this.LabelActv8.TabIndex = 17;
             this.LabelActv8.TabStop = true;
-            this.LabelActv8.Text = StringTable.Get(2091767190);
+            this.LabelActv8.Text = StringTable.DecodeString(2091767190);
             this.LabelActv8.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv8_LinkClicked);
             // 
             // EasyUpdateLink
@@ -1410,7 +1410,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.EasyUpdateLink.ActiveLinkColor = System.Drawing.Color.Orange;
             this.EasyUpdateLink.AutoSize = true;
             this.EasyUpdateLink.BackColor = System.Drawing.Color.Transparent;
-            this.EasyUpdateLink.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.EasyUpdateLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.EasyUpdateLink.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.EasyUpdateLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.EasyUpdateLink.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1420,7 +1420,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.EasyUpdateLink.Size = new System.Drawing.Size(149, 13);
             this.EasyUpdateLink.TabIndex = 16;
             this.EasyUpdateLink.TabStop = true;
-            this.EasyUpdateLink.Text = StringTable.Get(2091766986);
+            this.EasyUpdateLink.Text = StringTable.DecodeString(2091766986);
             this.EasyUpdateLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.EasyUpdateLink_LinkClicked);
             // 
             // AutoBackupStatus
@@ -1428,7 +1428,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupStatus.ActiveLinkColor = System.Drawing.Color.Orange;
             this.AutoBackupStatus.AutoSize = true;
             this.AutoBackupStatus.BackColor = System.Drawing.Color.Transparent;
-            this.AutoBackupStatus.Font = new System.Drawing.Font(StringTable.Get(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AutoBackupStatus.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.AutoBackupStatus.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.AutoBackupStatus.LinkColor = System.Drawing.Color.Gainsboro;
             this.AutoBackupStatus.Location = new System.Drawing.Point(87, 110);
@@ -1443,13 +1443,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             // BackupLabel
             // 
             this.BackupLabel.AutoSize = true;
-            this.BackupLabel.Font = new System.Drawing.Font(StringTable.Get(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BackupLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.BackupLabel.ForeColor = System.Drawing.Color.White;
             this.BackupLabel.Location = new System.Drawing.Point(59, 21);
             this.BackupLabel.Name = "BackupLabel";
             this.BackupLabel.Size = new System.Drawing.Size(86, 25);
             this.BackupLabel.TabIndex = 1;
-            this.BackupLabel.Text = StringTable.Get(2091766805);
+            this.BackupLabel.Text = StringTable.DecodeString(2091766805);
             this.BackupLabel.Click += new System.EventHandler(this.BackupLabel_Click);
             // 
             // AutoTuneFeaturePanel
@@ -1477,8 +1477,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneOnButtonX.DialogResult = System.Windows.Forms.DialogResult.None;
             this.AutoTuneOnButtonX.FocusCuesEnabled = false;
             this.AutoTuneOnButtonX.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Image;
-            this.AutoTuneOnButtonX.HoverImage = LocalizedResources.ButtonX3();
-            this.AutoTuneOnButtonX.Image = LocalizedResources.ButtonX2();
+            this.AutoTuneOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
+            this.AutoTuneOnButtonX.Image = LocalizedResources.ProtectedButton();
             this.AutoTuneOnButtonX.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
             this.AutoTuneOnButtonX.Location = new System.Drawing.Point(73, 59);
             this.AutoTuneOnButtonX.Name = "AutoTuneOnButtonX";
@@ -1488,19 +1488,19 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneOnButtonX.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.AutoTuneOnButtonX.TabIndex = 31;
             this.AutoTuneOnButtonX.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
-            this.AutoTuneOnButtonX.Tooltip = StringTable.Get(2091767218);
+            this.AutoTuneOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoTuneOnButtonX.Click += new System.EventHandler(this.AutoTuneOnButtonX_Click);
             // 
             // LabelSleep3
             // 
             this.LabelSleep3.AutoSize = true;
-            this.LabelSleep3.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelSleep3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelSleep3.ForeColor = System.Drawing.Color.White;
             this.LabelSleep3.Location = new System.Drawing.Point(14, 144);
             this.LabelSleep3.Name = "LabelSleep3";
             this.LabelSleep3.Size = new System.Drawing.Size(174, 30);
             this.LabelSleep3.TabIndex = 20;
-            this.LabelSleep3.Text = StringTable.Get(2091766876);
+            this.LabelSleep3.Text = StringTable.DecodeString(2091766876);
             this.LabelSleep3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // LabelActv2
@@ -1508,7 +1508,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv2.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv2.AutoSize = true;
             this.LabelActv2.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv2.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv2.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelActv2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv2.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1518,7 +1518,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv2.Size = new System.Drawing.Size(77, 13);
             this.LabelActv2.TabIndex = 19;
             this.LabelActv2.TabStop = true;
-            this.LabelActv2.Text = StringTable.Get(2091767190);
+            this.LabelActv2.Text = StringTable.DecodeString(2091767190);
             this.LabelActv2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv2_LinkClicked);
             // 
             // LabelActv9
@@ -1526,7 +1526,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv9.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv9.AutoSize = true;
             this.LabelActv9.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv9.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv9.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv9.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelActv9.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv9.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1536,7 +1536,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv9.Size = new System.Drawing.Size(115, 13);
             this.LabelActv9.TabIndex = 18;
             this.LabelActv9.TabStop = true;
-            this.LabelActv9.Text = StringTable.Get(2091767705);
+            this.LabelActv9.Text = StringTable.DecodeString(2091767705);
             this.LabelActv9.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv9_LinkClicked);
             // 
             // AutoTuneStatus
@@ -1544,7 +1544,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneStatus.ActiveLinkColor = System.Drawing.Color.Orange;
             this.AutoTuneStatus.AutoSize = true;
             this.AutoTuneStatus.BackColor = System.Drawing.Color.Transparent;
-            this.AutoTuneStatus.Font = new System.Drawing.Font(StringTable.Get(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AutoTuneStatus.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.AutoTuneStatus.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.AutoTuneStatus.LinkColor = System.Drawing.Color.Gainsboro;
             this.AutoTuneStatus.Location = new System.Drawing.Point(62, 110);
@@ -1559,13 +1559,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             // TuneUpLabel
             // 
             this.TuneUpLabel.AutoSize = true;
-            this.TuneUpLabel.Font = new System.Drawing.Font(StringTable.Get(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TuneUpLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TuneUpLabel.ForeColor = System.Drawing.Color.White;
             this.TuneUpLabel.Location = new System.Drawing.Point(49, 21);
             this.TuneUpLabel.Name = "TuneUpLabel";
             this.TuneUpLabel.Size = new System.Drawing.Size(110, 25);
             this.TuneUpLabel.TabIndex = 2;
-            this.TuneUpLabel.Text = StringTable.Get(2091767791);
+            this.TuneUpLabel.Text = StringTable.DecodeString(2091767791);
             // 
             // IDProtectioNFeaturePanel
             // 
@@ -1593,8 +1593,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionButtonX.DialogResult = System.Windows.Forms.DialogResult.None;
             this.IDProtectionButtonX.FocusCuesEnabled = false;
             this.IDProtectionButtonX.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Image;
-            this.IDProtectionButtonX.HoverImage = LocalizedResources.ButtonX3();
-            this.IDProtectionButtonX.Image = LocalizedResources.ButtonX2();
+            this.IDProtectionButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
+            this.IDProtectionButtonX.Image = LocalizedResources.ProtectedButton();
             this.IDProtectionButtonX.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
             this.IDProtectionButtonX.Location = new System.Drawing.Point(74, 59);
             this.IDProtectionButtonX.Name = "IDProtectionButtonX";
@@ -1604,7 +1604,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionButtonX.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.IDProtectionButtonX.TabIndex = 32;
             this.IDProtectionButtonX.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
-            this.IDProtectionButtonX.Tooltip = StringTable.Get(2091767218);
+            this.IDProtectionButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.IDProtectionButtonX.Click += new System.EventHandler(this.IDProtectionButtonX_Click);
             // 
             // LabelActv13
@@ -1612,7 +1612,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv13.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv13.AutoSize = true;
             this.LabelActv13.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv13.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv13.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv13.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelActv13.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv13.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1622,19 +1622,19 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv13.Size = new System.Drawing.Size(121, 13);
             this.LabelActv13.TabIndex = 21;
             this.LabelActv13.TabStop = true;
-            this.LabelActv13.Text = StringTable.Get(2091767600);
+            this.LabelActv13.Text = StringTable.DecodeString(2091767600);
             this.LabelActv13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMySafetylink_LinkClicked);
             // 
             // LabelMissing
             // 
             this.LabelMissing.AutoSize = true;
-            this.LabelMissing.Font = new System.Drawing.Font(StringTable.Get(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelMissing.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelMissing.ForeColor = System.Drawing.Color.White;
             this.LabelMissing.Location = new System.Drawing.Point(20, 144);
             this.LabelMissing.Name = "LabelMissing";
             this.LabelMissing.Size = new System.Drawing.Size(157, 45);
             this.LabelMissing.TabIndex = 21;
-            this.LabelMissing.Text = StringTable.Get(2091767559);
+            this.LabelMissing.Text = StringTable.DecodeString(2091767559);
             this.LabelMissing.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // LabelActv5
@@ -1642,7 +1642,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv5.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LabelActv5.AutoSize = true;
             this.LabelActv5.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv5.Font = new System.Drawing.Font(StringTable.Get(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelActv5.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelActv5.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.LabelActv5.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LabelActv5.LinkColor = System.Drawing.Color.WhiteSmoke;
@@ -1652,7 +1652,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LabelActv5.Size = new System.Drawing.Size(77, 13);
             this.LabelActv5.TabIndex = 21;
             this.LabelActv5.TabStop = true;
-            this.LabelActv5.Text = StringTable.Get(2091767190);
+            this.LabelActv5.Text = StringTable.DecodeString(2091767190);
             this.LabelActv5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv5_LinkClicked);
             // 
             // IDProtectionStatus
@@ -1660,7 +1660,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionStatus.ActiveLinkColor = System.Drawing.Color.Orange;
             this.IDProtectionStatus.AutoSize = true;
             this.IDProtectionStatus.BackColor = System.Drawing.Color.Transparent;
-            this.IDProtectionStatus.Font = new System.Drawing.Font(StringTable.Get(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IDProtectionStatus.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IDProtectionStatus.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.IDProtectionStatus.LinkColor = System.Drawing.Color.Gainsboro;
             this.IDProtectionStatus.Location = new System.Drawing.Point(86, 110);
@@ -1675,13 +1675,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             // IDProtectionLabel
             // 
             this.IDProtectionLabel.AutoSize = true;
-            this.IDProtectionLabel.Font = new System.Drawing.Font(StringTable.Get(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IDProtectionLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.IDProtectionLabel.ForeColor = System.Drawing.Color.White;
             this.IDProtectionLabel.Location = new System.Drawing.Point(18, 21);
             this.IDProtectionLabel.Name = "IDProtectionLabel";
             this.IDProtectionLabel.Size = new System.Drawing.Size(180, 25);
             this.IDProtectionLabel.TabIndex = 3;
-            this.IDProtectionLabel.Text = StringTable.Get(2091767430);
+            this.IDProtectionLabel.Text = StringTable.DecodeString(2091767430);
             // 
             // ModePanel
             // 
@@ -1702,7 +1702,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ClearTracksLink.ActiveLinkColor = System.Drawing.Color.Orange;
             this.ClearTracksLink.AutoSize = true;
             this.ClearTracksLink.BackColor = System.Drawing.Color.Transparent;
-            this.ClearTracksLink.Font = new System.Drawing.Font(StringTable.Get(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ClearTracksLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ClearTracksLink.ForeColor = System.Drawing.Color.White;
             this.ClearTracksLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.ClearTracksLink.LinkColor = System.Drawing.Color.White;
@@ -1711,7 +1711,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ClearTracksLink.Size = new System.Drawing.Size(41, 15);
             this.ClearTracksLink.TabIndex = 2;
             this.ClearTracksLink.TabStop = true;
-            this.ClearTracksLink.Text = StringTable.Get(2091752874);
+            this.ClearTracksLink.Text = StringTable.DecodeString(2091752874);
             this.ClearTracksLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.SecureStatus_LinkClicked);
             // 
             // LinkLabel3
@@ -1719,7 +1719,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LinkLabel3.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LinkLabel3.AutoSize = true;
             this.LinkLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.LinkLabel3.Font = new System.Drawing.Font(StringTable.Get(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LinkLabel3.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LinkLabel3.ForeColor = System.Drawing.Color.White;
             this.LinkLabel3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LinkLabel3.LinkColor = System.Drawing.Color.White;
@@ -1728,7 +1728,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LinkLabel3.Size = new System.Drawing.Size(110, 15);
             this.LinkLabel3.TabIndex = 3;
             this.LinkLabel3.TabStop = true;
-            this.LinkLabel3.Text = StringTable.Get(2091755762);
+            this.LinkLabel3.Text = StringTable.DecodeString(2091755762);
             this.LinkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             // 
             // ReportLink
@@ -1736,7 +1736,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ReportLink.ActiveLinkColor = System.Drawing.Color.Orange;
             this.ReportLink.AutoSize = true;
             this.ReportLink.BackColor = System.Drawing.Color.Transparent;
-            this.ReportLink.Font = new System.Drawing.Font(StringTable.Get(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReportLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ReportLink.ForeColor = System.Drawing.Color.White;
             this.ReportLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.ReportLink.LinkColor = System.Drawing.Color.White;
@@ -1745,7 +1745,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ReportLink.Size = new System.Drawing.Size(33, 15);
             this.ReportLink.TabIndex = 4;
             this.ReportLink.TabStop = true;
-            this.ReportLink.Text = StringTable.Get(2091751160);
+            this.ReportLink.Text = StringTable.DecodeString(2091751160);
             this.ReportLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScanLink_LinkClicked);
             // 
             // LinkLabel32
@@ -1753,7 +1753,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LinkLabel32.ActiveLinkColor = System.Drawing.Color.Orange;
             this.LinkLabel32.AutoSize = true;
             this.LinkLabel32.BackColor = System.Drawing.Color.Transparent;
-            this.LinkLabel32.Font = new System.Drawing.Font(StringTable.Get(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LinkLabel32.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LinkLabel32.ForeColor = System.Drawing.Color.White;
             this.LinkLabel32.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.LinkLabel32.LinkColor = System.Drawing.Color.White;
@@ -1762,7 +1762,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.LinkLabel32.Size = new System.Drawing.Size(50, 15);
             this.LinkLabel32.TabIndex = 5;
             this.LinkLabel32.TabStop = true;
-            this.LinkLabel32.Text = StringTable.Get(2091767513);
+            this.LinkLabel32.Text = StringTable.DecodeString(2091767513);
             this.LinkLabel32.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked_1);
             // 
             // AskButton
@@ -1781,7 +1781,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AskButton.Size = new System.Drawing.Size(23, 14);
             this.AskButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.AskButton.TabIndex = 6;
-            this.AskButton.Text = StringTable.Get(2091767352);
+            this.AskButton.Text = StringTable.DecodeString(2091767352);
             this.AskButton.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
             this.AskButton.Visible = false;
             this.AskButton.Click += new System.EventHandler(this.AskButton_Click);
@@ -1800,7 +1800,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.MaximizeBox = false;
             this.Name = "ProtectionCenter";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = StringTable.Get(2091767320);
+            this.Text = StringTable.DecodeString(2091767320);
             this.Load += new System.EventHandler(this.ProtectionCenter_Tick);
             this.SecurityPanel.ResumeLayout(false);
             this.SecurityPanel.PerformLayout();
