@@ -108,7 +108,7 @@ namespace Security.Tests
             });
             Ui.WhenShown<ProtectionCenter>(center =>
             {
-                foreach (string panel in new[] { "AutoScanFeaturePanel", "AutoBackupFeaturePanel", "AutoTuneFeaturePanel", "IDProtectioNFeaturePanel" })
+                foreach (string panel in new[] { "AutoScanFeaturePanel", "AutoBackupFeaturePanel", "AutoTuneFeaturePanel", "IDProtectionFeaturePanel" })
                     Assert.True(Ui.Get<Panel>(center, panel).Visible, panel);
                 LinkLabel licence = Ui.Get<LinkLabel>(center, "LabelActv12");
                 Assert.True(licence.Visible);
@@ -149,7 +149,7 @@ namespace Security.Tests
                     try
                     {
                         Ui.Until(ThreeTicks, () => Text(center, "AutoUpdateStatus") == "Enabled");
-                        Assert.Equal("Your computer is protected .", Text(center, "LabelActv"));
+                        Assert.Equal("Your computer is protected .", Text(center, "ProtectionStatusLabel"));
                     }
                     finally
                     {
@@ -196,7 +196,7 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                ButtonX web = Ui.Get<ButtonX>(center, "ButtonX6");
+                ButtonX web = Ui.Get<ButtonX>(center, "WebButton");
                 var monitor = (ToolStripMenuItem)web.ContextMenuStrip.Items[0];
                 monitor.PerformClick();
                 Settings.Default.Reload();
@@ -226,10 +226,10 @@ namespace Security.Tests
                 Ui.Until(ThreeTicks, () => Text(center, "AutoTuneStatus") == "Unprotected");
                 var panels = new[]
                 {
-                    new { Type = typeof(PCSecurityStatusForm), Image = "AutoScanOnButtonX", Status = "AutoUpdateStatus", About = "SecureStatus", Links = new[] { "AutoUpdateStatus", "LabelMissing3" } },
-                    new { Type = typeof(BackupsStatus), Image = "AutoBackupOnButtonX", Status = "AutoBackupStatus", About = "LabelSleep2", Links = new[] { "AutoBackupStatus", "LabelActv8" } },
-                    new { Type = typeof(TuneUpStatusForm), Image = "AutoTuneOnButtonX", Status = "AutoTuneStatus", About = "LabelSleep3", Links = new[] { "AutoTuneStatus", "LabelActv2" } },
-                    new { Type = typeof(IDStatus), Image = "IDProtectionButtonX", Status = "IDProtectionStatus", About = "LabelMissing", Links = new[] { "IDProtectionStatus", "LabelActv5" } }
+                    new { Type = typeof(PCSecurityStatusForm), Image = "AutoScanOnButtonX", Status = "AutoUpdateStatus", About = "SecureStatus", Links = new[] { "AutoUpdateStatus", "ScanDetailsLink" } },
+                    new { Type = typeof(BackupsStatus), Image = "AutoBackupOnButtonX", Status = "AutoBackupStatus", About = "BackupDescriptionLabel", Links = new[] { "AutoBackupStatus", "BackupDetailsLink" } },
+                    new { Type = typeof(TuneUpStatusForm), Image = "AutoTuneOnButtonX", Status = "AutoTuneStatus", About = "TuneUpDescriptionLabel", Links = new[] { "AutoTuneStatus", "TuneUpDetailsLink" } },
+                    new { Type = typeof(IDStatus), Image = "IDProtectionButtonX", Status = "IDProtectionStatus", About = "IDProtectionDescriptionLabel", Links = new[] { "IDProtectionStatus", "IDProtectionDetailsLink" } }
                 };
                 foreach (var panel in panels)
                 {
@@ -292,7 +292,7 @@ namespace Security.Tests
                     Ui.Click(Ui.Get<LinkLabel>(scans, "ilinkLabel5"));
                     Ui.Get<ButtonX>(scans, "ibuttonX1").PerformClick();
                 });
-                Ui.Click(Ui.Get<LinkLabel>(center, "ClearTracksLink"));
+                Ui.Click(Ui.Get<LinkLabel>(center, "ScansLink"));
                 Assert.True(bugsFiled == 2 && scanningTab);
                 Settings.Default.Reload();
                 Assert.False(Settings.Default.AutoTune);
@@ -310,7 +310,7 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                Ui.Click(Ui.Get<LinkLabel>(center, "LinkLabel3"));
+                Ui.Click(Ui.Get<LinkLabel>(center, "TasksLink"));
                 TasksAndSettingsForm tasks = Application.OpenForms.OfType<TasksAndSettingsForm>().Single();
                 Assert.Same(center, tasks.Owner);
                 bool scans = false, settings = false;
@@ -334,7 +334,7 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                Ui.Click(Ui.Get<LinkLabel>(center, "ReportLink"));
+                Ui.Click(Ui.Get<LinkLabel>(center, "HelpLink"));
                 Ui.PressKey(center, Keys.F1);
             }
         }
@@ -349,7 +349,7 @@ namespace Security.Tests
         {
             using (ProtectionCenter center = Open())
             {
-                Ui.Click(Ui.Get<LinkLabel>(center, "LabelActv13"));
+                Ui.Click(Ui.Get<LinkLabel>(center, "TracksCleanerLink"));
                 Assert.True(Application.OpenForms.OfType<ClearTracksForm>().Single().Visible);
             }
         }

@@ -10,25 +10,25 @@ using System.Windows.Forms;
 namespace LansaVo.AntiVirus.Resource.dll
 {
     /// <summary>
-    /// Main status window. UpHelpTimer refreshes the four feature panels every two seconds through
-    /// Timer1_Tick, using saved settings and running processes; the form's Load event runs
-    /// ProtectionCenter_Tick once.
+    /// Main status window. RefreshTimer refreshes the four feature panels every two seconds through
+    /// RefreshTimer_Tick, using saved settings and running processes; the form's Load event runs
+    /// ProtectionCenter_Load once.
     /// </summary>
     public class ProtectionCenter : Form
     {
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.LinkLabel ClearTracksLink;
-        private System.Windows.Forms.LinkLabel LinkLabel3;
-        private System.Windows.Forms.LinkLabel ReportLink;
-        private System.Windows.Forms.LinkLabel LinkLabel32;
+        private System.Windows.Forms.LinkLabel ScansLink;
+        private System.Windows.Forms.LinkLabel TasksLink;
+        private System.Windows.Forms.LinkLabel HelpLink;
+        private System.Windows.Forms.LinkLabel ReportProblemLink;
         private System.Windows.Forms.Panel BackPanel;
         private System.Windows.Forms.Panel TitlePanel;
-        private System.Windows.Forms.Label LabelActv;
-        private System.Windows.Forms.Label LabelSleep;
+        private System.Windows.Forms.Label ProtectionStatusLabel;
+        private System.Windows.Forms.Label ProtectionDescriptionLabel;
         private System.Windows.Forms.Panel AutoScanFeaturePanel;
         private System.Windows.Forms.Panel AutoBackupFeaturePanel;
         private System.Windows.Forms.Panel AutoTuneFeaturePanel;
-        private System.Windows.Forms.Panel IDProtectioNFeaturePanel;
+        private System.Windows.Forms.Panel IDProtectionFeaturePanel;
         private System.Windows.Forms.Label MyComputerLabel;
         private System.Windows.Forms.Label BackupLabel;
         private System.Windows.Forms.Label TuneUpLabel;
@@ -38,22 +38,22 @@ namespace LansaVo.AntiVirus.Resource.dll
         private System.Windows.Forms.LinkLabel AutoTuneStatus;
         private System.Windows.Forms.LinkLabel IDProtectionStatus;
         private System.Windows.Forms.Label SecureStatus;
-        private System.Windows.Forms.LinkLabel LabelMissing2;
-        private System.Windows.Forms.LinkLabel LabelMissing3;
-        private System.Windows.Forms.LinkLabel LabelActv8;
+        private System.Windows.Forms.LinkLabel ScanSpecialsLink;
+        private System.Windows.Forms.LinkLabel ScanDetailsLink;
+        private System.Windows.Forms.LinkLabel BackupDetailsLink;
         private System.Windows.Forms.LinkLabel EasyUpdateLink;
-        private System.Windows.Forms.LinkLabel LabelActv2;
-        private System.Windows.Forms.LinkLabel LabelActv9;
-        private System.Windows.Forms.LinkLabel LabelActv5;
-        private System.Windows.Forms.Label LabelSleep2;
-        private System.Windows.Forms.Label LabelSleep3;
-        private System.Windows.Forms.Label LabelMissing;
-        private System.Windows.Forms.LinkLabel LabelActv13;
-        private System.Windows.Forms.Timer UpHelpTimer;
+        private System.Windows.Forms.LinkLabel TuneUpDetailsLink;
+        private System.Windows.Forms.LinkLabel TuneUpSpecialsLink;
+        private System.Windows.Forms.LinkLabel IDProtectionDetailsLink;
+        private System.Windows.Forms.Label BackupDescriptionLabel;
+        private System.Windows.Forms.Label TuneUpDescriptionLabel;
+        private System.Windows.Forms.Label IDProtectionDescriptionLabel;
+        private System.Windows.Forms.LinkLabel TracksCleanerLink;
+        private System.Windows.Forms.Timer RefreshTimer;
         private System.Windows.Forms.LinkLabel LabelActv12;
         private Panel ModePanel;
         private Panel SecurityPanel;
-        private DevComponents.DotNetBar.ButtonX ButtonX6;
+        private DevComponents.DotNetBar.ButtonX WebButton;
         private DevComponents.DotNetBar.ButtonX AutoScanOnButtonX;
         private DevComponents.DotNetBar.ButtonX AutoBackupOnButtonX;
         private DevComponents.DotNetBar.ButtonX AutoTuneOnButtonX;
@@ -62,7 +62,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         private DevComponents.DotNetBar.ButtonItem NormalButtonItem;
         private DevComponents.DotNetBar.ButtonItem GameButtonItem;
         private DevComponents.DotNetBar.ButtonItem ProductivityButtonItem;
-        private DevComponents.DotNetBar.ButtonItem PerformanceMoniter;
+        private DevComponents.DotNetBar.ButtonItem PerformanceMonitor;
         private DevComponents.DotNetBar.ButtonX AskButton;
 
         /// <summary>
@@ -78,13 +78,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             if (File.Exists(Application.StartupPath + "\\ESFTuneUp.exe") == false)
             {
                 MessageBox.Show("The file " + Application.StartupPath + "\\ESFTuneUp.exe is missing.", "Access Denied", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            };
+            }
 
             if (File.Exists(Application.StartupPath + "\\ESFTuneUp.exe") == false)
             {
                 this.Close();
                 return;
-            };
+            }
 
             // The ReducedFunctionality dialog is modal, so it blocks here before this form is
             // shown. Keystone.dat is checked again after the dialog closes, so the red LabelActv12
@@ -97,7 +97,7 @@ namespace LansaVo.AntiVirus.Resource.dll
 
             if (File.Exists(Application.StartupPath + "\\Keystone.dat") == false)
             {
-                // LabelActv12 starts hidden in the designer. Timer1_Tick hides it once
+                // LabelActv12 starts hidden in the designer. RefreshTimer_Tick hides it once
                 // Keystone.dat exists but never shows it, so this constructor is the only place
                 // that makes it visible.
                 LabelActv12.Show();
@@ -109,7 +109,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         /// This handler is wired to the form's Load event, not to a timer, so it runs once per form
         /// instance.
         /// </summary>
-        private void ProtectionCenter_Tick(object sender, EventArgs e)
+        private void ProtectionCenter_Load(object sender, EventArgs e)
         {
         
             // TuneUpService is started only when no process of that name is running. The path is
@@ -176,38 +176,38 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Wired to LinkLabel3. Each click opens a new non-modal settings form owned by this
+        /// Wired to TasksLink. Each click opens a new non-modal settings form owned by this
         /// window.
         /// </summary>
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void TasksLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             TasksAndSettingsForm tsMainFormPtr = new TasksAndSettingsForm();
             tsMainFormPtr.Show(this);
         }
 
         /// <summary>
-        /// Wired to ClearTracksLink. It opens the scans dialog modally, owned by this window.
+        /// Wired to ScansLink. It opens the scans dialog modally, owned by this window.
         /// </summary>
-        private void SecureStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ScansLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ScansDialogForm secDlg = new ScansDialogForm();
             secDlg.ShowDialog(this);
         }
 
         /// <summary>
-        /// ReportLink's LinkClicked is wired here. It launches NPScan.exe from the startup folder
+        /// HelpLink's LinkClicked is wired here. It launches NPScan.exe from the startup folder
         /// with the argument "?Display".
         /// </summary>
-        private void ScanLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void HelpLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start(Application.StartupPath + @"\NPScan.exe","?Display");
         }
 
         /// <summary>
-        /// Wired to LinkLabel32. A failure to open the browser is swallowed without telling the
-        /// user.
+        /// Wired to ReportProblemLink. A failure to open the browser is swallowed without telling
+        /// the user.
         /// </summary>
-        private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ReportProblemLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             
             try
@@ -225,12 +225,12 @@ namespace LansaVo.AntiVirus.Resource.dll
             base.Show();
         }
 
-        private void MenuPanel_Paint(object sender, PaintEventArgs e)
+        private void AutoTuneFeaturePanel_Paint(object sender, PaintEventArgs e)
         {
 
         }
 
-        private void FileProtection_Paint(object sender, PaintEventArgs e)
+        private void IDProtectionFeaturePanel_Paint(object sender, PaintEventArgs e)
         {
 
         }
@@ -239,12 +239,12 @@ namespace LansaVo.AntiVirus.Resource.dll
         /// Wired to AutoTuneStatus. The dialog gets a copy of the current image and texts when it
         /// opens and does not follow later timer updates.
         /// </summary>
-        private void ScanLink_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void AutoTuneStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.TuneUpStatusForm TUS = new LansaVo.AntiVirus.Client.TuneUpStatusForm();
             TUS.SecureStatus.Image = this.AutoTuneOnButtonX.Image;
             TUS.SecureStatusStatic.Text = this.AutoTuneStatus.Text;
-            TUS.richTextBox1.Text = this.LabelSleep3.Text;
+            TUS.richTextBox1.Text = this.TuneUpDescriptionLabel.Text;
             TUS.ShowDialog();
            
         }
@@ -264,7 +264,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         {
         }
 
-        private void LabelMissing2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ScanSpecialsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             
             try
@@ -289,7 +289,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
         }
 
-        private void LabelActv9_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void TuneUpSpecialsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             
             try
@@ -305,9 +305,9 @@ namespace LansaVo.AntiVirus.Resource.dll
             
         }
 
-        private void LabelMySafetylink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void TracksCleanerLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Wired to LabelActv13. Each click opens a new non-modal ClearTracksForm.
+            // Wired to TracksCleanerLink. Each click opens a new non-modal ClearTracksForm.
             Axxxxx_s_tracker_cleaner.ClearTracksForm Clear = new Axxxxx_s_tracker_cleaner.ClearTracksForm();
             Clear.Show();
         }
@@ -316,7 +316,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         /// Runs every 2000 ms. Several blocks write the same controls, and within one tick the last
         /// write wins, so the order of the blocks decides which source the display reflects.
         /// </summary>
-        private void Timer1_Tick(object sender, EventArgs e)
+        private void RefreshTimer_Tick(object sender, EventArgs e)
         {
             System.GC.Collect();
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoUpdate == false)
@@ -374,8 +374,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             // This process check runs after the AutoUpdate and AutoScan checks and writes the same
             // three controls. So the ESFCntrPanel process alone decides what AutoScanOnButtonX,
             // SecureStatus and AutoUpdateStatus show.
-            Process[] isPcProcessRunning = Process.GetProcessesByName("ESFCntrPanel");
-            if (isPcProcessRunning.Length == 0)
+            Process[] controlPanelProcesses = Process.GetProcessesByName("ESFCntrPanel");
+            if (controlPanelProcesses.Length == 0)
             {
                 AutoScanOnButtonX.Image = LocalizedResources.UnprotectedButton();
                 AutoScanOnButtonX.HoverImage = LocalizedResources.UnprotectedButtonHover();
@@ -385,7 +385,7 @@ namespace LansaVo.AntiVirus.Resource.dll
                 AutoScanOnButtonX.Image = LocalizedResources.ProtectedButton();
                 AutoScanOnButtonX.HoverImage = LocalizedResources.ProtectedButtonHover();
             }
-            if (isPcProcessRunning.Length == 0)
+            if (controlPanelProcesses.Length == 0)
             {
                 SecureStatus.Text = "Computer protection is insufficient !";
             }
@@ -393,7 +393,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             {
                 SecureStatus.Text = "Your computer is protected !";
             }
-            if (isPcProcessRunning.Length == 0)
+            if (controlPanelProcesses.Length == 0)
             {
                 AutoUpdateStatus.Text = "Disabled";
             }
@@ -401,42 +401,43 @@ namespace LansaVo.AntiVirus.Resource.dll
             {
                 AutoUpdateStatus.Text = "Enabled";
             }
-            // LabelActv and LabelSleep are written again by the ESFCntrPanel check below, so
-            // GaurdDog leaves no visible trace on them once the tick ends.
+            // ProtectionStatusLabel and ProtectionDescriptionLabel are written again by the
+            // ESFCntrPanel check below, so GaurdDog leaves no visible trace on them once the tick
+            // ends.
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.GaurdDog == false)
             {
-                LabelActv.Text = "Unprotected .";
+                ProtectionStatusLabel.Text = "Unprotected .";
             }
             else
             {
-                LabelActv.Text = "Your computer is protected .";
+                ProtectionStatusLabel.Text = "Your computer is protected .";
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.GaurdDog == false)
             {
-                LabelSleep.Text = "Your computer is not protected against viruses, malicious attacks or identity theft.";
+                ProtectionDescriptionLabel.Text = "Your computer is not protected against viruses, malicious attacks or identity theft.";
             }
             else
             {
-                LabelSleep.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
+                ProtectionDescriptionLabel.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
             }
             // The same process name is queried a second time. The two snapshots can differ if the
             // process starts or exits between the calls.
             Process[] processCollection = Process.GetProcessesByName("ESFCntrPanel");
             if (processCollection.Length == 0)
             {
-                LabelActv.Text = "Unprotected .";
+                ProtectionStatusLabel.Text = "Unprotected .";
             }
             else
             {
-                LabelActv.Text = "Your computer is protected .";
+                ProtectionStatusLabel.Text = "Your computer is protected .";
             }
             if (processCollection.Length == 0)
             {
-                LabelSleep.Text = "Your computer is not protected against viruses, malicious attacks or identity theft.";
+                ProtectionDescriptionLabel.Text = "Your computer is not protected against viruses, malicious attacks or identity theft.";
             }
             else
             {
-                LabelSleep.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
+                ProtectionDescriptionLabel.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
             }
             
             // When switched off, backup and tune-up show the warning images, while the scan and
@@ -453,11 +454,11 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoBackup == false)
             {
-                LabelSleep2.Text = "Vital data and documents on your computer are not safe and may be lost in case of fire, flood or hardware crash.";
+                BackupDescriptionLabel.Text = "Vital data and documents on your computer are not safe and may be lost in case of fire, flood or hardware crash.";
             }
             else
             {
-                LabelSleep2.Text = "Your documents and vital information are automatically backed up. The information is safe in case of hardware crash, fire, flood or accidental deletion.";
+                BackupDescriptionLabel.Text = "Your documents and vital information are automatically backed up. The information is safe in case of hardware crash, fire, flood or accidental deletion.";
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoBackup == false)
             {
@@ -479,11 +480,11 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoTune == false)
             {
-                LabelSleep3.Text = "System optimizer makes your PC cleaner, faster and more reliable, by removing temporary files.";
+                TuneUpDescriptionLabel.Text = "System optimizer makes your PC cleaner, faster and more reliable, by removing temporary files.";
             }
             else
             {
-                LabelSleep3.Text = "System optimizer makes your PC cleaner, faster and more reliable, by removing temporary files.";
+                TuneUpDescriptionLabel.Text = "System optimizer makes your PC cleaner, faster and more reliable, by removing temporary files.";
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.AutoTune == false)
             {
@@ -507,11 +508,11 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.ToolbarEnabled == false)
             {
-                LabelMissing.Text = "Your browser may detect phishing sites and potential fraudulent messages. Avoid Internet scams and identity theft.";
+                IDProtectionDescriptionLabel.Text = "Your browser may detect phishing sites and potential fraudulent messages. Avoid Internet scams and identity theft.";
             }
             else
             {
-                LabelMissing.Text = "Ultra AntiVirus has recognized all known threats. Your credit card number and other personal information are secure and protected from scams, phishing and identity theft attempts.";
+                IDProtectionDescriptionLabel.Text = "Ultra AntiVirus has recognized all known threats. Your credit card number and other personal information are secure and protected from scams, phishing and identity theft attempts.";
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.ToolbarEnabled == false)
             {
@@ -533,11 +534,11 @@ namespace LansaVo.AntiVirus.Resource.dll
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.CookiesProtection == false)
             {
-                LabelMissing.Text = "Your browser may detect phishing sites and potential fraudulent messages. Avoid Internet scams and identity theft.";
+                IDProtectionDescriptionLabel.Text = "Your browser may detect phishing sites and potential fraudulent messages. Avoid Internet scams and identity theft.";
             }
             else
             {
-                LabelMissing.Text = "Ultra AntiVirus has recognized all known threats. Your credit card number and other personal information are secure and protected from scams, phishing and identity theft attempts.";
+                IDProtectionDescriptionLabel.Text = "Ultra AntiVirus has recognized all known threats. Your credit card number and other personal information are secure and protected from scams, phishing and identity theft attempts.";
             }
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.CookiesProtection == false)
             {
@@ -552,7 +553,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             {
                 LabelActv12.Hide();
             }
-            // This matches the mode display in ProtectionCenter_Tick, so a mode picked from the
+            // This matches the mode display in ProtectionCenter_Load, so a mode picked from the
             // menu appears within one timer interval.
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.NormalMode == true)
             {
@@ -574,11 +575,11 @@ namespace LansaVo.AntiVirus.Resource.dll
             // outside this form.
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.PerfMon == true)
             {
-                PerformanceMoniter.Checked = true;
+                PerformanceMonitor.Checked = true;
             }
             else
             {
-                PerformanceMoniter.Checked = false;
+                PerformanceMonitor.Checked = false;
             }
         }
 
@@ -597,9 +598,9 @@ namespace LansaVo.AntiVirus.Resource.dll
 
         /// <summary>
         /// Wired to AutoUpdateStatus. This is the same dialog as in AutoScanOnButtonX_Click and
-        /// LabelMissing3_LinkClicked, filled from the scan panel as it is at click time.
+        /// ScanDetailsLink_LinkClicked, filled from the scan panel as it is at click time.
         /// </summary>
-        private void LabelActv_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void AutoUpdateStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.PCSecurityStatusForm PCSS = new LansaVo.AntiVirus.Client.PCSecurityStatusForm();
             PCSS.SecureStatus.Image = this.AutoScanOnButtonX.Image;
@@ -608,7 +609,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             PCSS.ShowDialog();
         }
 
-        private void LabelMissing3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ScanDetailsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.PCSecurityStatusForm PCSS = new LansaVo.AntiVirus.Client.PCSecurityStatusForm();
             PCSS.SecureStatus.Image = this.AutoScanOnButtonX.Image;
@@ -618,33 +619,33 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Wired to AutoBackupStatus. It shares its body with LabelActv8_LinkClicked and
+        /// Wired to AutoBackupStatus. It shares its body with BackupDetailsLink_LinkClicked and
         /// AutoBackupOnButtonX_Click.
         /// </summary>
-        private void LabelActv7_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void AutoBackupStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.BackupsStatus BS = new LansaVo.AntiVirus.Client.BackupsStatus();
             BS.SecureStatus.Image = this.AutoBackupOnButtonX.Image;
             BS.SecureStatusStatic.Text = this.AutoBackupStatus.Text;
-            BS.richTextBox1.Text = this.LabelSleep2.Text;
+            BS.richTextBox1.Text = this.BackupDescriptionLabel.Text;
             BS.ShowDialog();
         }
 
-        private void LabelActv8_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void BackupDetailsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.BackupsStatus BS = new LansaVo.AntiVirus.Client.BackupsStatus();
             BS.SecureStatus.Image = this.AutoBackupOnButtonX.Image;
             BS.SecureStatusStatic.Text = this.AutoBackupStatus.Text;
-            BS.richTextBox1.Text = this.LabelSleep2.Text;
+            BS.richTextBox1.Text = this.BackupDescriptionLabel.Text;
             BS.ShowDialog();
         }
 
-        private void LabelActv2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void TuneUpDetailsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.TuneUpStatusForm TUS = new LansaVo.AntiVirus.Client.TuneUpStatusForm();
             TUS.SecureStatus.Image = this.AutoTuneOnButtonX.Image;
             TUS.SecureStatusStatic.Text = this.AutoTuneStatus.Text;
-            TUS.richTextBox1.Text = this.LabelSleep3.Text;
+            TUS.richTextBox1.Text = this.TuneUpDescriptionLabel.Text;
             TUS.ShowDialog();
         }
 
@@ -654,24 +655,24 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Wired to IDProtectionStatus. It shares its body with LabelActv5_LinkClicked and
-        /// IDProtectionButtonX_Click.
+        /// Wired to IDProtectionStatus. It shares its body with IDProtectionDetailsLink_LinkClicked
+        /// and IDProtectionButtonX_Click.
         /// </summary>
-        private void LabelActv4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void IDProtectionStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.IDStatus IDS = new LansaVo.AntiVirus.Client.IDStatus();
             IDS.SecureStatus.Image = this.IDProtectionButtonX.Image;
             IDS.SecureStatusStatic.Text = this.IDProtectionStatus.Text;
-            IDS.richTextBox1.Text = this.LabelMissing.Text;
+            IDS.richTextBox1.Text = this.IDProtectionDescriptionLabel.Text;
             IDS.ShowDialog();
         }
 
-        private void LabelActv5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void IDProtectionDetailsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LansaVo.AntiVirus.Client.IDStatus IDS = new LansaVo.AntiVirus.Client.IDStatus();
             IDS.SecureStatus.Image = this.IDProtectionButtonX.Image;
             IDS.SecureStatusStatic.Text = this.IDProtectionStatus.Text;
-            IDS.richTextBox1.Text = this.LabelMissing.Text;
+            IDS.richTextBox1.Text = this.IDProtectionDescriptionLabel.Text;
             IDS.ShowDialog();
         }
 
@@ -809,10 +810,10 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Wired to ButtonX6's Click. Unlike the other web links, a failure to open the page here
+        /// Wired to WebButton's Click. Unlike the other web links, a failure to open the page here
         /// is reported to the user.
         /// </summary>
-        private void pictureBox3_Click(object sender, EventArgs e)
+        private void WebButton_Click(object sender, EventArgs e)
         {
             try
             {
@@ -839,7 +840,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             LansaVo.AntiVirus.Client.BackupsStatus BS = new LansaVo.AntiVirus.Client.BackupsStatus();
             BS.SecureStatus.Image = this.AutoBackupOnButtonX.Image;
             BS.SecureStatusStatic.Text = this.AutoBackupStatus.Text;
-            BS.richTextBox1.Text = this.LabelSleep2.Text;
+            BS.richTextBox1.Text = this.BackupDescriptionLabel.Text;
             BS.ShowDialog();
         }
 
@@ -848,7 +849,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             LansaVo.AntiVirus.Client.TuneUpStatusForm TUS = new LansaVo.AntiVirus.Client.TuneUpStatusForm();
             TUS.SecureStatus.Image = this.AutoTuneOnButtonX.Image;
             TUS.SecureStatusStatic.Text = this.AutoTuneStatus.Text;
-            TUS.richTextBox1.Text = this.LabelSleep3.Text;
+            TUS.richTextBox1.Text = this.TuneUpDescriptionLabel.Text;
             TUS.ShowDialog();
         }
 
@@ -857,7 +858,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             LansaVo.AntiVirus.Client.IDStatus IDS = new LansaVo.AntiVirus.Client.IDStatus();
             IDS.SecureStatus.Image = this.IDProtectionButtonX.Image;
             IDS.SecureStatusStatic.Text = this.IDProtectionStatus.Text;
-            IDS.richTextBox1.Text = this.LabelMissing.Text;
+            IDS.richTextBox1.Text = this.IDProtectionDescriptionLabel.Text;
             IDS.ShowDialog();
         }
 
@@ -895,27 +896,27 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Wired to the PerformanceMoniter sub-item of ButtonX6, not to ButtonX6 itself. It flips
+        /// Wired to the PerformanceMonitor sub-item of WebButton, not to WebButton itself. It flips
         /// PerfMon, saves it, and then mirrors the new value in the check mark.
         /// </summary>
-        private void ButtonX6_Click(object sender, EventArgs e)
+        private void PerformanceMonitor_Click(object sender, EventArgs e)
         {
             if (LansaVo.AntiVirus.Client.Properties.Settings.Default.PerfMon == true)
             {
                 LansaVo.AntiVirus.Client.Properties.Settings.Default.PerfMon = false;
                 LansaVo.AntiVirus.Client.Properties.Settings.Default.Save();
-                PerformanceMoniter.Checked = false;
+                PerformanceMonitor.Checked = false;
             }
             else
             {
                 LansaVo.AntiVirus.Client.Properties.Settings.Default.PerfMon = true;
                 LansaVo.AntiVirus.Client.Properties.Settings.Default.Save();
-                PerformanceMoniter.Checked = true;
+                PerformanceMonitor.Checked = true;
             }
         }
 
         /// <summary>
-        /// Same action as ScanLink_LinkClicked. AskButton is hidden in the designer and carries an
+        /// Same action as HelpLink_LinkClicked. AskButton is hidden in the designer and carries an
         /// F1 shortcut.
         /// </summary>
         private void AskButton_Click(object sender, EventArgs e)
@@ -924,7 +925,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// Disposes the designer container, which holds UpHelpTimer, so the timer stops with the
+        /// Disposes the designer container, which holds RefreshTimer, so the timer stops with the
         /// form.
         /// </summary>
         protected override void Dispose(bool disposing)
@@ -937,60 +938,60 @@ namespace LansaVo.AntiVirus.Resource.dll
         }
 
         /// <summary>
-        /// UpHelpTimer is enabled here with a 2000 ms interval. The first Timer1_Tick therefore
-        /// comes about two seconds after the form starts processing messages, and until then the
+        /// RefreshTimer is enabled here with a 2000 ms interval. The first RefreshTimer_Tick
+        /// therefore comes about two seconds after the form starts processing messages, and until then the
         /// designer texts are shown.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProtectionCenter));
-            this.UpHelpTimer = new System.Windows.Forms.Timer(this.components);
+            this.RefreshTimer = new System.Windows.Forms.Timer(this.components);
             this.SecurityPanel = new System.Windows.Forms.Panel();
             this.SecurityMode = new DevComponents.DotNetBar.ButtonX();
             this.NormalButtonItem = new DevComponents.DotNetBar.ButtonItem();
             this.GameButtonItem = new DevComponents.DotNetBar.ButtonItem();
             this.ProductivityButtonItem = new DevComponents.DotNetBar.ButtonItem();
-            this.ButtonX6 = new DevComponents.DotNetBar.ButtonX();
-            this.PerformanceMoniter = new DevComponents.DotNetBar.ButtonItem();
+            this.WebButton = new DevComponents.DotNetBar.ButtonX();
+            this.PerformanceMonitor = new DevComponents.DotNetBar.ButtonItem();
             this.BackPanel = new System.Windows.Forms.Panel();
-            this.LabelSleep = new System.Windows.Forms.Label();
+            this.ProtectionDescriptionLabel = new System.Windows.Forms.Label();
             this.TitlePanel = new System.Windows.Forms.Panel();
-            this.LabelActv = new System.Windows.Forms.Label();
+            this.ProtectionStatusLabel = new System.Windows.Forms.Label();
             this.AutoScanFeaturePanel = new System.Windows.Forms.Panel();
             this.AutoScanOnButtonX = new DevComponents.DotNetBar.ButtonX();
-            this.LabelMissing3 = new System.Windows.Forms.LinkLabel();
-            this.LabelMissing2 = new System.Windows.Forms.LinkLabel();
+            this.ScanDetailsLink = new System.Windows.Forms.LinkLabel();
+            this.ScanSpecialsLink = new System.Windows.Forms.LinkLabel();
             this.SecureStatus = new System.Windows.Forms.Label();
             this.AutoUpdateStatus = new System.Windows.Forms.LinkLabel();
             this.MyComputerLabel = new System.Windows.Forms.Label();
             this.LabelActv12 = new System.Windows.Forms.LinkLabel();
             this.AutoBackupFeaturePanel = new System.Windows.Forms.Panel();
             this.AutoBackupOnButtonX = new DevComponents.DotNetBar.ButtonX();
-            this.LabelSleep2 = new System.Windows.Forms.Label();
-            this.LabelActv8 = new System.Windows.Forms.LinkLabel();
+            this.BackupDescriptionLabel = new System.Windows.Forms.Label();
+            this.BackupDetailsLink = new System.Windows.Forms.LinkLabel();
             this.EasyUpdateLink = new System.Windows.Forms.LinkLabel();
             this.AutoBackupStatus = new System.Windows.Forms.LinkLabel();
             this.BackupLabel = new System.Windows.Forms.Label();
             this.AutoTuneFeaturePanel = new System.Windows.Forms.Panel();
             this.AutoTuneOnButtonX = new DevComponents.DotNetBar.ButtonX();
-            this.LabelSleep3 = new System.Windows.Forms.Label();
-            this.LabelActv2 = new System.Windows.Forms.LinkLabel();
-            this.LabelActv9 = new System.Windows.Forms.LinkLabel();
+            this.TuneUpDescriptionLabel = new System.Windows.Forms.Label();
+            this.TuneUpDetailsLink = new System.Windows.Forms.LinkLabel();
+            this.TuneUpSpecialsLink = new System.Windows.Forms.LinkLabel();
             this.AutoTuneStatus = new System.Windows.Forms.LinkLabel();
             this.TuneUpLabel = new System.Windows.Forms.Label();
-            this.IDProtectioNFeaturePanel = new System.Windows.Forms.Panel();
+            this.IDProtectionFeaturePanel = new System.Windows.Forms.Panel();
             this.IDProtectionButtonX = new DevComponents.DotNetBar.ButtonX();
-            this.LabelActv13 = new System.Windows.Forms.LinkLabel();
-            this.LabelMissing = new System.Windows.Forms.Label();
-            this.LabelActv5 = new System.Windows.Forms.LinkLabel();
+            this.TracksCleanerLink = new System.Windows.Forms.LinkLabel();
+            this.IDProtectionDescriptionLabel = new System.Windows.Forms.Label();
+            this.IDProtectionDetailsLink = new System.Windows.Forms.LinkLabel();
             this.IDProtectionStatus = new System.Windows.Forms.LinkLabel();
             this.IDProtectionLabel = new System.Windows.Forms.Label();
             this.ModePanel = new System.Windows.Forms.Panel();
-            this.ClearTracksLink = new System.Windows.Forms.LinkLabel();
-            this.LinkLabel3 = new System.Windows.Forms.LinkLabel();
-            this.ReportLink = new System.Windows.Forms.LinkLabel();
-            this.LinkLabel32 = new System.Windows.Forms.LinkLabel();
+            this.ScansLink = new System.Windows.Forms.LinkLabel();
+            this.TasksLink = new System.Windows.Forms.LinkLabel();
+            this.HelpLink = new System.Windows.Forms.LinkLabel();
+            this.ReportProblemLink = new System.Windows.Forms.LinkLabel();
             this.AskButton = new DevComponents.DotNetBar.ButtonX();
             this.SecurityPanel.SuspendLayout();
             this.BackPanel.SuspendLayout();
@@ -998,15 +999,15 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoScanFeaturePanel.SuspendLayout();
             this.AutoBackupFeaturePanel.SuspendLayout();
             this.AutoTuneFeaturePanel.SuspendLayout();
-            this.IDProtectioNFeaturePanel.SuspendLayout();
+            this.IDProtectionFeaturePanel.SuspendLayout();
             this.ModePanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // UpHelpTimer
+            // RefreshTimer
             // 
-            this.UpHelpTimer.Enabled = true;
-            this.UpHelpTimer.Interval = 2000;
-            this.UpHelpTimer.Tick += new System.EventHandler(this.Timer1_Tick);
+            this.RefreshTimer.Enabled = true;
+            this.RefreshTimer.Interval = 2000;
+            this.RefreshTimer.Tick += new System.EventHandler(this.RefreshTimer_Tick);
             // 
             // SecurityPanel
             // 
@@ -1014,13 +1015,13 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.SecurityPanel.BackgroundImage = LocalizedResources.MainBackground();
             this.SecurityPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.SecurityPanel.Controls.Add(this.SecurityMode);
-            this.SecurityPanel.Controls.Add(this.ButtonX6);
+            this.SecurityPanel.Controls.Add(this.WebButton);
             this.SecurityPanel.Controls.Add(this.BackPanel);
             this.SecurityPanel.Controls.Add(this.AutoScanFeaturePanel);
             this.SecurityPanel.Controls.Add(this.LabelActv12);
             this.SecurityPanel.Controls.Add(this.AutoBackupFeaturePanel);
             this.SecurityPanel.Controls.Add(this.AutoTuneFeaturePanel);
-            this.SecurityPanel.Controls.Add(this.IDProtectioNFeaturePanel);
+            this.SecurityPanel.Controls.Add(this.IDProtectionFeaturePanel);
             this.SecurityPanel.Location = new System.Drawing.Point(0, 93);
             this.SecurityPanel.Name = "SecurityPanel";
             this.SecurityPanel.Size = new System.Drawing.Size(862, 442);
@@ -1116,100 +1117,100 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.ProductivityButtonItem.Tooltip = StringTable.DecodeString(2091766559);
             this.ProductivityButtonItem.Click += new System.EventHandler(this.ProductivityButtonItem_Click);
             // 
-            // ButtonX6
+            // WebButton
             // 
-            this.ButtonX6.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.ButtonX6.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
-            this.ButtonX6.BackColor = System.Drawing.Color.Transparent;
-            this.ButtonX6.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.ButtonX6.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.ButtonX6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ButtonX6.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.ButtonX6.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
-            this.ButtonX6.Image = LocalizedResources.WebButton();
-            this.ButtonX6.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.ButtonX6.Location = new System.Drawing.Point(14, 389);
-            this.ButtonX6.Name = "ButtonX6";
-            this.ButtonX6.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
-            this.ButtonX6.RenderMode = DevComponents.DotNetBar.eRenderMode.Professional;
-            this.ButtonX6.Size = new System.Drawing.Size(130, 28);
-            this.ButtonX6.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.ButtonX6.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.PerformanceMoniter});
-            this.ButtonX6.TabIndex = 17;
-            this.ButtonX6.Text = StringTable.DecodeString(2091766441);
-            this.ButtonX6.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
-            this.ButtonX6.Tooltip = StringTable.DecodeString(2091766422);
-            this.ButtonX6.Click += new System.EventHandler(this.pictureBox3_Click);
+            this.WebButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.WebButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
+            this.WebButton.BackColor = System.Drawing.Color.Transparent;
+            this.WebButton.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.WebButton.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.WebButton.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.WebButton.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.WebButton.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.WebButton.Image = LocalizedResources.WebButton();
+            this.WebButton.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.WebButton.Location = new System.Drawing.Point(14, 389);
+            this.WebButton.Name = "WebButton";
+            this.WebButton.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.WebButton.RenderMode = DevComponents.DotNetBar.eRenderMode.Professional;
+            this.WebButton.Size = new System.Drawing.Size(130, 28);
+            this.WebButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.WebButton.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
+            this.PerformanceMonitor});
+            this.WebButton.TabIndex = 17;
+            this.WebButton.Text = StringTable.DecodeString(2091766441);
+            this.WebButton.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
+            this.WebButton.Tooltip = StringTable.DecodeString(2091766422);
+            this.WebButton.Click += new System.EventHandler(this.WebButton_Click);
             // 
-            // PerformanceMoniter
+            // PerformanceMonitor
             // 
-            this.PerformanceMoniter.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.PerformanceMoniter.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.Default;
-            this.PerformanceMoniter.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.PerformanceMoniter.GlobalItem = false;
-            this.PerformanceMoniter.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
-            this.PerformanceMoniter.ImagePaddingHorizontal = 8;
-            this.PerformanceMoniter.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.PerformanceMoniter.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.PerformanceMoniter.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
-            this.PerformanceMoniter.Name = "PerformanceMoniter";
-            this.PerformanceMoniter.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
-            this.PerformanceMoniter.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
-            this.PerformanceMoniter.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
-            this.PerformanceMoniter.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
-            this.PerformanceMoniter.Text = StringTable.DecodeString(2091766493);
-            this.PerformanceMoniter.Tooltip = StringTable.DecodeString(2091766471);
-            this.PerformanceMoniter.Click += new System.EventHandler(this.ButtonX6_Click);
+            this.PerformanceMonitor.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.PerformanceMonitor.ButtonStyle = DevComponents.DotNetBar.eButtonStyle.Default;
+            this.PerformanceMonitor.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.PerformanceMonitor.GlobalItem = false;
+            this.PerformanceMonitor.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.Default;
+            this.PerformanceMonitor.ImagePaddingHorizontal = 8;
+            this.PerformanceMonitor.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.PerformanceMonitor.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.PerformanceMonitor.MenuVisibility = DevComponents.DotNetBar.eMenuVisibility.VisibleAlways;
+            this.PerformanceMonitor.Name = "PerformanceMonitor";
+            this.PerformanceMonitor.PersonalizedMenus = DevComponents.DotNetBar.ePersonalizedMenus.Disabled;
+            this.PerformanceMonitor.PopupAnimation = DevComponents.DotNetBar.ePopupAnimation.SystemDefault;
+            this.PerformanceMonitor.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.PerformanceMonitor.PopupType = DevComponents.DotNetBar.ePopupType.Menu;
+            this.PerformanceMonitor.Text = StringTable.DecodeString(2091766493);
+            this.PerformanceMonitor.Tooltip = StringTable.DecodeString(2091766471);
+            this.PerformanceMonitor.Click += new System.EventHandler(this.PerformanceMonitor_Click);
             // 
             // BackPanel
             // 
             this.BackPanel.BackColor = System.Drawing.Color.Transparent;
-            this.BackPanel.Controls.Add(this.LabelSleep);
+            this.BackPanel.Controls.Add(this.ProtectionDescriptionLabel);
             this.BackPanel.Controls.Add(this.TitlePanel);
             this.BackPanel.Location = new System.Drawing.Point(16, 16);
             this.BackPanel.Name = "BackPanel";
             this.BackPanel.Size = new System.Drawing.Size(831, 45);
             this.BackPanel.TabIndex = 6;
             // 
-            // LabelSleep
+            // ProtectionDescriptionLabel
             // 
-            this.LabelSleep.AutoSize = true;
-            this.LabelSleep.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSleep.ForeColor = System.Drawing.Color.White;
-            this.LabelSleep.Location = new System.Drawing.Point(149, 11);
-            this.LabelSleep.Name = "LabelSleep";
-            this.LabelSleep.Size = new System.Drawing.Size(590, 20);
-            this.LabelSleep.TabIndex = 7;
-            this.LabelSleep.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
+            this.ProtectionDescriptionLabel.AutoSize = true;
+            this.ProtectionDescriptionLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ProtectionDescriptionLabel.ForeColor = System.Drawing.Color.White;
+            this.ProtectionDescriptionLabel.Location = new System.Drawing.Point(149, 11);
+            this.ProtectionDescriptionLabel.Name = "ProtectionDescriptionLabel";
+            this.ProtectionDescriptionLabel.Size = new System.Drawing.Size(590, 20);
+            this.ProtectionDescriptionLabel.TabIndex = 7;
+            this.ProtectionDescriptionLabel.Text = "Microscan and System Guard are protecting your computer 24/7 and avoiding viruses, spyware residing on the computer or comming from the internet or stealing your identity. You are fully secured.";
             // 
             // TitlePanel
             // 
             this.TitlePanel.BackColor = System.Drawing.Color.Transparent;
-            this.TitlePanel.Controls.Add(this.LabelActv);
+            this.TitlePanel.Controls.Add(this.ProtectionStatusLabel);
             this.TitlePanel.Location = new System.Drawing.Point(1, 0);
             this.TitlePanel.Name = "TitlePanel";
             this.TitlePanel.Size = new System.Drawing.Size(139, 45);
             this.TitlePanel.TabIndex = 7;
             // 
-            // LabelActv
+            // ProtectionStatusLabel
             // 
-            this.LabelActv.AutoSize = true;
-            this.LabelActv.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv.ForeColor = System.Drawing.Color.White;
-            this.LabelActv.Location = new System.Drawing.Point(29, 10);
-            this.LabelActv.Name = "LabelActv";
-            this.LabelActv.Size = new System.Drawing.Size(84, 21);
-            this.LabelActv.TabIndex = 0;
-            this.LabelActv.Text = "Your computer is protected .";
+            this.ProtectionStatusLabel.AutoSize = true;
+            this.ProtectionStatusLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ProtectionStatusLabel.ForeColor = System.Drawing.Color.White;
+            this.ProtectionStatusLabel.Location = new System.Drawing.Point(29, 10);
+            this.ProtectionStatusLabel.Name = "ProtectionStatusLabel";
+            this.ProtectionStatusLabel.Size = new System.Drawing.Size(84, 21);
+            this.ProtectionStatusLabel.TabIndex = 0;
+            this.ProtectionStatusLabel.Text = "Your computer is protected .";
             // 
             // AutoScanFeaturePanel
             // 
             this.AutoScanFeaturePanel.BackColor = System.Drawing.Color.Transparent;
             this.AutoScanFeaturePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.AutoScanFeaturePanel.Controls.Add(this.AutoScanOnButtonX);
-            this.AutoScanFeaturePanel.Controls.Add(this.LabelMissing3);
-            this.AutoScanFeaturePanel.Controls.Add(this.LabelMissing2);
+            this.AutoScanFeaturePanel.Controls.Add(this.ScanDetailsLink);
+            this.AutoScanFeaturePanel.Controls.Add(this.ScanSpecialsLink);
             this.AutoScanFeaturePanel.Controls.Add(this.SecureStatus);
             this.AutoScanFeaturePanel.Controls.Add(this.AutoUpdateStatus);
             this.AutoScanFeaturePanel.Controls.Add(this.MyComputerLabel);
@@ -1242,41 +1243,41 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoScanOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoScanOnButtonX.Click += new System.EventHandler(this.AutoScanOnButtonX_Click);
             // 
-            // LabelMissing3
+            // ScanDetailsLink
             // 
-            this.LabelMissing3.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelMissing3.AutoSize = true;
-            this.LabelMissing3.BackColor = System.Drawing.Color.Transparent;
-            this.LabelMissing3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelMissing3.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelMissing3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelMissing3.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelMissing3.Location = new System.Drawing.Point(10, 234);
-            this.LabelMissing3.Name = "LabelMissing3";
-            this.LabelMissing3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelMissing3.Size = new System.Drawing.Size(77, 13);
-            this.LabelMissing3.TabIndex = 15;
-            this.LabelMissing3.TabStop = true;
-            this.LabelMissing3.Text = StringTable.DecodeString(2091767190);
-            this.LabelMissing3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMissing3_LinkClicked);
+            this.ScanDetailsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.ScanDetailsLink.AutoSize = true;
+            this.ScanDetailsLink.BackColor = System.Drawing.Color.Transparent;
+            this.ScanDetailsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ScanDetailsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.ScanDetailsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.ScanDetailsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.ScanDetailsLink.Location = new System.Drawing.Point(10, 234);
+            this.ScanDetailsLink.Name = "ScanDetailsLink";
+            this.ScanDetailsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ScanDetailsLink.Size = new System.Drawing.Size(77, 13);
+            this.ScanDetailsLink.TabIndex = 15;
+            this.ScanDetailsLink.TabStop = true;
+            this.ScanDetailsLink.Text = StringTable.DecodeString(2091767190);
+            this.ScanDetailsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScanDetailsLink_LinkClicked);
             // 
-            // LabelMissing2
+            // ScanSpecialsLink
             // 
-            this.LabelMissing2.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelMissing2.AutoSize = true;
-            this.LabelMissing2.BackColor = System.Drawing.Color.Transparent;
-            this.LabelMissing2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelMissing2.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelMissing2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelMissing2.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelMissing2.Location = new System.Drawing.Point(10, 219);
-            this.LabelMissing2.Name = "LabelMissing2";
-            this.LabelMissing2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelMissing2.Size = new System.Drawing.Size(91, 13);
-            this.LabelMissing2.TabIndex = 14;
-            this.LabelMissing2.TabStop = true;
-            this.LabelMissing2.Text = StringTable.DecodeString(2091767170);
-            this.LabelMissing2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMissing2_LinkClicked);
+            this.ScanSpecialsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.ScanSpecialsLink.AutoSize = true;
+            this.ScanSpecialsLink.BackColor = System.Drawing.Color.Transparent;
+            this.ScanSpecialsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ScanSpecialsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.ScanSpecialsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.ScanSpecialsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.ScanSpecialsLink.Location = new System.Drawing.Point(10, 219);
+            this.ScanSpecialsLink.Name = "ScanSpecialsLink";
+            this.ScanSpecialsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.ScanSpecialsLink.Size = new System.Drawing.Size(91, 13);
+            this.ScanSpecialsLink.TabIndex = 14;
+            this.ScanSpecialsLink.TabStop = true;
+            this.ScanSpecialsLink.Text = StringTable.DecodeString(2091767170);
+            this.ScanSpecialsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScanSpecialsLink_LinkClicked);
             // 
             // SecureStatus
             // 
@@ -1305,7 +1306,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoUpdateStatus.TabIndex = 11;
             this.AutoUpdateStatus.TabStop = true;
             this.AutoUpdateStatus.Text = "Enabled";
-            this.AutoUpdateStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv_LinkClicked);
+            this.AutoUpdateStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.AutoUpdateStatus_LinkClicked);
             // 
             // MyComputerLabel
             // 
@@ -1341,8 +1342,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupFeaturePanel.BackColor = System.Drawing.Color.Transparent;
             this.AutoBackupFeaturePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.AutoBackupFeaturePanel.Controls.Add(this.AutoBackupOnButtonX);
-            this.AutoBackupFeaturePanel.Controls.Add(this.LabelSleep2);
-            this.AutoBackupFeaturePanel.Controls.Add(this.LabelActv8);
+            this.AutoBackupFeaturePanel.Controls.Add(this.BackupDescriptionLabel);
+            this.AutoBackupFeaturePanel.Controls.Add(this.BackupDetailsLink);
             this.AutoBackupFeaturePanel.Controls.Add(this.EasyUpdateLink);
             this.AutoBackupFeaturePanel.Controls.Add(this.AutoBackupStatus);
             this.AutoBackupFeaturePanel.Controls.Add(this.BackupLabel);
@@ -1375,35 +1376,35 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoBackupOnButtonX.Click += new System.EventHandler(this.AutoBackupOnButtonX_Click);
             // 
-            // LabelSleep2
+            // BackupDescriptionLabel
             // 
-            this.LabelSleep2.AutoSize = true;
-            this.LabelSleep2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSleep2.ForeColor = System.Drawing.Color.White;
-            this.LabelSleep2.Location = new System.Drawing.Point(9, 144);
-            this.LabelSleep2.Name = "LabelSleep2";
-            this.LabelSleep2.Size = new System.Drawing.Size(184, 30);
-            this.LabelSleep2.TabIndex = 16;
-            this.LabelSleep2.Text = StringTable.DecodeString(2091766920);
-            this.LabelSleep2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.BackupDescriptionLabel.AutoSize = true;
+            this.BackupDescriptionLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BackupDescriptionLabel.ForeColor = System.Drawing.Color.White;
+            this.BackupDescriptionLabel.Location = new System.Drawing.Point(9, 144);
+            this.BackupDescriptionLabel.Name = "BackupDescriptionLabel";
+            this.BackupDescriptionLabel.Size = new System.Drawing.Size(184, 30);
+            this.BackupDescriptionLabel.TabIndex = 16;
+            this.BackupDescriptionLabel.Text = StringTable.DecodeString(2091766920);
+            this.BackupDescriptionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // LabelActv8
+            // BackupDetailsLink
             // 
-            this.LabelActv8.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelActv8.AutoSize = true;
-            this.LabelActv8.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv8.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv8.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv8.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelActv8.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv8.Location = new System.Drawing.Point(12, 234);
-            this.LabelActv8.Name = "LabelActv8";
-            this.LabelActv8.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelActv8.Size = new System.Drawing.Size(77, 13);
-            this.LabelActv8.TabIndex = 17;
-            this.LabelActv8.TabStop = true;
-            this.LabelActv8.Text = StringTable.DecodeString(2091767190);
-            this.LabelActv8.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv8_LinkClicked);
+            this.BackupDetailsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.BackupDetailsLink.AutoSize = true;
+            this.BackupDetailsLink.BackColor = System.Drawing.Color.Transparent;
+            this.BackupDetailsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BackupDetailsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.BackupDetailsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.BackupDetailsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.BackupDetailsLink.Location = new System.Drawing.Point(12, 234);
+            this.BackupDetailsLink.Name = "BackupDetailsLink";
+            this.BackupDetailsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.BackupDetailsLink.Size = new System.Drawing.Size(77, 13);
+            this.BackupDetailsLink.TabIndex = 17;
+            this.BackupDetailsLink.TabStop = true;
+            this.BackupDetailsLink.Text = StringTable.DecodeString(2091767190);
+            this.BackupDetailsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.BackupDetailsLink_LinkClicked);
             // 
             // EasyUpdateLink
             // 
@@ -1438,7 +1439,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupStatus.TabIndex = 12;
             this.AutoBackupStatus.TabStop = true;
             this.AutoBackupStatus.Text = "Backed Up";
-            this.AutoBackupStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv7_LinkClicked);
+            this.AutoBackupStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.AutoBackupStatus_LinkClicked);
             // 
             // BackupLabel
             // 
@@ -1457,16 +1458,16 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneFeaturePanel.BackColor = System.Drawing.Color.Transparent;
             this.AutoTuneFeaturePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.AutoTuneFeaturePanel.Controls.Add(this.AutoTuneOnButtonX);
-            this.AutoTuneFeaturePanel.Controls.Add(this.LabelSleep3);
-            this.AutoTuneFeaturePanel.Controls.Add(this.LabelActv2);
-            this.AutoTuneFeaturePanel.Controls.Add(this.LabelActv9);
+            this.AutoTuneFeaturePanel.Controls.Add(this.TuneUpDescriptionLabel);
+            this.AutoTuneFeaturePanel.Controls.Add(this.TuneUpDetailsLink);
+            this.AutoTuneFeaturePanel.Controls.Add(this.TuneUpSpecialsLink);
             this.AutoTuneFeaturePanel.Controls.Add(this.AutoTuneStatus);
             this.AutoTuneFeaturePanel.Controls.Add(this.TuneUpLabel);
             this.AutoTuneFeaturePanel.Location = new System.Drawing.Point(429, 75);
             this.AutoTuneFeaturePanel.Name = "AutoTuneFeaturePanel";
             this.AutoTuneFeaturePanel.Size = new System.Drawing.Size(201, 296);
             this.AutoTuneFeaturePanel.TabIndex = 9;
-            this.AutoTuneFeaturePanel.Paint += new System.Windows.Forms.PaintEventHandler(this.MenuPanel_Paint);
+            this.AutoTuneFeaturePanel.Paint += new System.Windows.Forms.PaintEventHandler(this.AutoTuneFeaturePanel_Paint);
             // 
             // AutoTuneOnButtonX
             // 
@@ -1491,53 +1492,53 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneOnButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.AutoTuneOnButtonX.Click += new System.EventHandler(this.AutoTuneOnButtonX_Click);
             // 
-            // LabelSleep3
+            // TuneUpDescriptionLabel
             // 
-            this.LabelSleep3.AutoSize = true;
-            this.LabelSleep3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSleep3.ForeColor = System.Drawing.Color.White;
-            this.LabelSleep3.Location = new System.Drawing.Point(14, 144);
-            this.LabelSleep3.Name = "LabelSleep3";
-            this.LabelSleep3.Size = new System.Drawing.Size(174, 30);
-            this.LabelSleep3.TabIndex = 20;
-            this.LabelSleep3.Text = StringTable.DecodeString(2091766876);
-            this.LabelSleep3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.TuneUpDescriptionLabel.AutoSize = true;
+            this.TuneUpDescriptionLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TuneUpDescriptionLabel.ForeColor = System.Drawing.Color.White;
+            this.TuneUpDescriptionLabel.Location = new System.Drawing.Point(14, 144);
+            this.TuneUpDescriptionLabel.Name = "TuneUpDescriptionLabel";
+            this.TuneUpDescriptionLabel.Size = new System.Drawing.Size(174, 30);
+            this.TuneUpDescriptionLabel.TabIndex = 20;
+            this.TuneUpDescriptionLabel.Text = StringTable.DecodeString(2091766876);
+            this.TuneUpDescriptionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // LabelActv2
+            // TuneUpDetailsLink
             // 
-            this.LabelActv2.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelActv2.AutoSize = true;
-            this.LabelActv2.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv2.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelActv2.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv2.Location = new System.Drawing.Point(14, 234);
-            this.LabelActv2.Name = "LabelActv2";
-            this.LabelActv2.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelActv2.Size = new System.Drawing.Size(77, 13);
-            this.LabelActv2.TabIndex = 19;
-            this.LabelActv2.TabStop = true;
-            this.LabelActv2.Text = StringTable.DecodeString(2091767190);
-            this.LabelActv2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv2_LinkClicked);
+            this.TuneUpDetailsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.TuneUpDetailsLink.AutoSize = true;
+            this.TuneUpDetailsLink.BackColor = System.Drawing.Color.Transparent;
+            this.TuneUpDetailsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TuneUpDetailsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.TuneUpDetailsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.TuneUpDetailsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.TuneUpDetailsLink.Location = new System.Drawing.Point(14, 234);
+            this.TuneUpDetailsLink.Name = "TuneUpDetailsLink";
+            this.TuneUpDetailsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TuneUpDetailsLink.Size = new System.Drawing.Size(77, 13);
+            this.TuneUpDetailsLink.TabIndex = 19;
+            this.TuneUpDetailsLink.TabStop = true;
+            this.TuneUpDetailsLink.Text = StringTable.DecodeString(2091767190);
+            this.TuneUpDetailsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TuneUpDetailsLink_LinkClicked);
             // 
-            // LabelActv9
+            // TuneUpSpecialsLink
             // 
-            this.LabelActv9.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelActv9.AutoSize = true;
-            this.LabelActv9.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv9.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv9.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv9.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelActv9.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv9.Location = new System.Drawing.Point(14, 219);
-            this.LabelActv9.Name = "LabelActv9";
-            this.LabelActv9.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelActv9.Size = new System.Drawing.Size(115, 13);
-            this.LabelActv9.TabIndex = 18;
-            this.LabelActv9.TabStop = true;
-            this.LabelActv9.Text = StringTable.DecodeString(2091767705);
-            this.LabelActv9.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv9_LinkClicked);
+            this.TuneUpSpecialsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.TuneUpSpecialsLink.AutoSize = true;
+            this.TuneUpSpecialsLink.BackColor = System.Drawing.Color.Transparent;
+            this.TuneUpSpecialsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TuneUpSpecialsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.TuneUpSpecialsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.TuneUpSpecialsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.TuneUpSpecialsLink.Location = new System.Drawing.Point(14, 219);
+            this.TuneUpSpecialsLink.Name = "TuneUpSpecialsLink";
+            this.TuneUpSpecialsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TuneUpSpecialsLink.Size = new System.Drawing.Size(115, 13);
+            this.TuneUpSpecialsLink.TabIndex = 18;
+            this.TuneUpSpecialsLink.TabStop = true;
+            this.TuneUpSpecialsLink.Text = StringTable.DecodeString(2091767705);
+            this.TuneUpSpecialsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TuneUpSpecialsLink_LinkClicked);
             // 
             // AutoTuneStatus
             // 
@@ -1554,7 +1555,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneStatus.TabIndex = 13;
             this.AutoTuneStatus.TabStop = true;
             this.AutoTuneStatus.Text = "Enabled";
-            this.AutoTuneStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScanLink_LinkClicked_1);
+            this.AutoTuneStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.AutoTuneStatus_LinkClicked);
             // 
             // TuneUpLabel
             // 
@@ -1567,22 +1568,22 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.TuneUpLabel.TabIndex = 2;
             this.TuneUpLabel.Text = StringTable.DecodeString(2091767791);
             // 
-            // IDProtectioNFeaturePanel
+            // IDProtectionFeaturePanel
             // 
-            this.IDProtectioNFeaturePanel.BackColor = System.Drawing.Color.Transparent;
-            this.IDProtectioNFeaturePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.IDProtectioNFeaturePanel.Controls.Add(this.IDProtectionButtonX);
-            this.IDProtectioNFeaturePanel.Controls.Add(this.LabelActv13);
-            this.IDProtectioNFeaturePanel.Controls.Add(this.LabelMissing);
-            this.IDProtectioNFeaturePanel.Controls.Add(this.LabelActv5);
-            this.IDProtectioNFeaturePanel.Controls.Add(this.IDProtectionStatus);
-            this.IDProtectioNFeaturePanel.Controls.Add(this.IDProtectionLabel);
-            this.IDProtectioNFeaturePanel.ForeColor = System.Drawing.Color.White;
-            this.IDProtectioNFeaturePanel.Location = new System.Drawing.Point(636, 75);
-            this.IDProtectioNFeaturePanel.Name = "IDProtectioNFeaturePanel";
-            this.IDProtectioNFeaturePanel.Size = new System.Drawing.Size(201, 296);
-            this.IDProtectioNFeaturePanel.TabIndex = 10;
-            this.IDProtectioNFeaturePanel.Paint += new System.Windows.Forms.PaintEventHandler(this.FileProtection_Paint);
+            this.IDProtectionFeaturePanel.BackColor = System.Drawing.Color.Transparent;
+            this.IDProtectionFeaturePanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.IDProtectionFeaturePanel.Controls.Add(this.IDProtectionButtonX);
+            this.IDProtectionFeaturePanel.Controls.Add(this.TracksCleanerLink);
+            this.IDProtectionFeaturePanel.Controls.Add(this.IDProtectionDescriptionLabel);
+            this.IDProtectionFeaturePanel.Controls.Add(this.IDProtectionDetailsLink);
+            this.IDProtectionFeaturePanel.Controls.Add(this.IDProtectionStatus);
+            this.IDProtectionFeaturePanel.Controls.Add(this.IDProtectionLabel);
+            this.IDProtectionFeaturePanel.ForeColor = System.Drawing.Color.White;
+            this.IDProtectionFeaturePanel.Location = new System.Drawing.Point(636, 75);
+            this.IDProtectionFeaturePanel.Name = "IDProtectionFeaturePanel";
+            this.IDProtectionFeaturePanel.Size = new System.Drawing.Size(201, 296);
+            this.IDProtectionFeaturePanel.TabIndex = 10;
+            this.IDProtectionFeaturePanel.Paint += new System.Windows.Forms.PaintEventHandler(this.IDProtectionFeaturePanel_Paint);
             // 
             // IDProtectionButtonX
             // 
@@ -1607,53 +1608,53 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionButtonX.Tooltip = StringTable.DecodeString(2091767218);
             this.IDProtectionButtonX.Click += new System.EventHandler(this.IDProtectionButtonX_Click);
             // 
-            // LabelActv13
+            // TracksCleanerLink
             // 
-            this.LabelActv13.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelActv13.AutoSize = true;
-            this.LabelActv13.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv13.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv13.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv13.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelActv13.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv13.Location = new System.Drawing.Point(14, 219);
-            this.LabelActv13.Name = "LabelActv13";
-            this.LabelActv13.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelActv13.Size = new System.Drawing.Size(121, 13);
-            this.LabelActv13.TabIndex = 21;
-            this.LabelActv13.TabStop = true;
-            this.LabelActv13.Text = StringTable.DecodeString(2091767600);
-            this.LabelActv13.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelMySafetylink_LinkClicked);
+            this.TracksCleanerLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.TracksCleanerLink.AutoSize = true;
+            this.TracksCleanerLink.BackColor = System.Drawing.Color.Transparent;
+            this.TracksCleanerLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TracksCleanerLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.TracksCleanerLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.TracksCleanerLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.TracksCleanerLink.Location = new System.Drawing.Point(14, 219);
+            this.TracksCleanerLink.Name = "TracksCleanerLink";
+            this.TracksCleanerLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.TracksCleanerLink.Size = new System.Drawing.Size(121, 13);
+            this.TracksCleanerLink.TabIndex = 21;
+            this.TracksCleanerLink.TabStop = true;
+            this.TracksCleanerLink.Text = StringTable.DecodeString(2091767600);
+            this.TracksCleanerLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TracksCleanerLink_LinkClicked);
             // 
-            // LabelMissing
+            // IDProtectionDescriptionLabel
             // 
-            this.LabelMissing.AutoSize = true;
-            this.LabelMissing.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelMissing.ForeColor = System.Drawing.Color.White;
-            this.LabelMissing.Location = new System.Drawing.Point(20, 144);
-            this.LabelMissing.Name = "LabelMissing";
-            this.LabelMissing.Size = new System.Drawing.Size(157, 45);
-            this.LabelMissing.TabIndex = 21;
-            this.LabelMissing.Text = StringTable.DecodeString(2091767559);
-            this.LabelMissing.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.IDProtectionDescriptionLabel.AutoSize = true;
+            this.IDProtectionDescriptionLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IDProtectionDescriptionLabel.ForeColor = System.Drawing.Color.White;
+            this.IDProtectionDescriptionLabel.Location = new System.Drawing.Point(20, 144);
+            this.IDProtectionDescriptionLabel.Name = "IDProtectionDescriptionLabel";
+            this.IDProtectionDescriptionLabel.Size = new System.Drawing.Size(157, 45);
+            this.IDProtectionDescriptionLabel.TabIndex = 21;
+            this.IDProtectionDescriptionLabel.Text = StringTable.DecodeString(2091767559);
+            this.IDProtectionDescriptionLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // LabelActv5
+            // IDProtectionDetailsLink
             // 
-            this.LabelActv5.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LabelActv5.AutoSize = true;
-            this.LabelActv5.BackColor = System.Drawing.Color.Transparent;
-            this.LabelActv5.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelActv5.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv5.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LabelActv5.LinkColor = System.Drawing.Color.WhiteSmoke;
-            this.LabelActv5.Location = new System.Drawing.Point(14, 234);
-            this.LabelActv5.Name = "LabelActv5";
-            this.LabelActv5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.LabelActv5.Size = new System.Drawing.Size(77, 13);
-            this.LabelActv5.TabIndex = 21;
-            this.LabelActv5.TabStop = true;
-            this.LabelActv5.Text = StringTable.DecodeString(2091767190);
-            this.LabelActv5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv5_LinkClicked);
+            this.IDProtectionDetailsLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.IDProtectionDetailsLink.AutoSize = true;
+            this.IDProtectionDetailsLink.BackColor = System.Drawing.Color.Transparent;
+            this.IDProtectionDetailsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749458), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IDProtectionDetailsLink.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.IDProtectionDetailsLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.IDProtectionDetailsLink.LinkColor = System.Drawing.Color.WhiteSmoke;
+            this.IDProtectionDetailsLink.Location = new System.Drawing.Point(14, 234);
+            this.IDProtectionDetailsLink.Name = "IDProtectionDetailsLink";
+            this.IDProtectionDetailsLink.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.IDProtectionDetailsLink.Size = new System.Drawing.Size(77, 13);
+            this.IDProtectionDetailsLink.TabIndex = 21;
+            this.IDProtectionDetailsLink.TabStop = true;
+            this.IDProtectionDetailsLink.Text = StringTable.DecodeString(2091767190);
+            this.IDProtectionDetailsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.IDProtectionDetailsLink_LinkClicked);
             // 
             // IDProtectionStatus
             // 
@@ -1670,7 +1671,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionStatus.TabIndex = 13;
             this.IDProtectionStatus.TabStop = true;
             this.IDProtectionStatus.Text = "Backed Up";
-            this.IDProtectionStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LabelActv4_LinkClicked);
+            this.IDProtectionStatus.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.IDProtectionStatus_LinkClicked);
             // 
             // IDProtectionLabel
             // 
@@ -1687,83 +1688,83 @@ namespace LansaVo.AntiVirus.Resource.dll
             // 
             this.ModePanel.BackgroundImage = LocalizedResources.HeaderBackground();
             this.ModePanel.Controls.Add(this.AskButton);
-            this.ModePanel.Controls.Add(this.ClearTracksLink);
-            this.ModePanel.Controls.Add(this.LinkLabel3);
-            this.ModePanel.Controls.Add(this.ReportLink);
-            this.ModePanel.Controls.Add(this.LinkLabel32);
+            this.ModePanel.Controls.Add(this.ScansLink);
+            this.ModePanel.Controls.Add(this.TasksLink);
+            this.ModePanel.Controls.Add(this.HelpLink);
+            this.ModePanel.Controls.Add(this.ReportProblemLink);
             this.ModePanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.ModePanel.Location = new System.Drawing.Point(0, 0);
             this.ModePanel.Name = "ModePanel";
             this.ModePanel.Size = new System.Drawing.Size(862, 93);
             this.ModePanel.TabIndex = 17;
             // 
-            // ClearTracksLink
+            // ScansLink
             // 
-            this.ClearTracksLink.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ClearTracksLink.AutoSize = true;
-            this.ClearTracksLink.BackColor = System.Drawing.Color.Transparent;
-            this.ClearTracksLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ClearTracksLink.ForeColor = System.Drawing.Color.White;
-            this.ClearTracksLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ClearTracksLink.LinkColor = System.Drawing.Color.White;
-            this.ClearTracksLink.Location = new System.Drawing.Point(596, 62);
-            this.ClearTracksLink.Name = "ClearTracksLink";
-            this.ClearTracksLink.Size = new System.Drawing.Size(41, 15);
-            this.ClearTracksLink.TabIndex = 2;
-            this.ClearTracksLink.TabStop = true;
-            this.ClearTracksLink.Text = StringTable.DecodeString(2091752874);
-            this.ClearTracksLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.SecureStatus_LinkClicked);
+            this.ScansLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.ScansLink.AutoSize = true;
+            this.ScansLink.BackColor = System.Drawing.Color.Transparent;
+            this.ScansLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ScansLink.ForeColor = System.Drawing.Color.White;
+            this.ScansLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.ScansLink.LinkColor = System.Drawing.Color.White;
+            this.ScansLink.Location = new System.Drawing.Point(596, 62);
+            this.ScansLink.Name = "ScansLink";
+            this.ScansLink.Size = new System.Drawing.Size(41, 15);
+            this.ScansLink.TabIndex = 2;
+            this.ScansLink.TabStop = true;
+            this.ScansLink.Text = StringTable.DecodeString(2091752874);
+            this.ScansLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScansLink_LinkClicked);
             // 
-            // LinkLabel3
+            // TasksLink
             // 
-            this.LinkLabel3.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LinkLabel3.AutoSize = true;
-            this.LinkLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.LinkLabel3.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LinkLabel3.ForeColor = System.Drawing.Color.White;
-            this.LinkLabel3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LinkLabel3.LinkColor = System.Drawing.Color.White;
-            this.LinkLabel3.Location = new System.Drawing.Point(644, 62);
-            this.LinkLabel3.Name = "LinkLabel3";
-            this.LinkLabel3.Size = new System.Drawing.Size(110, 15);
-            this.LinkLabel3.TabIndex = 3;
-            this.LinkLabel3.TabStop = true;
-            this.LinkLabel3.Text = StringTable.DecodeString(2091755762);
-            this.LinkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.TasksLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.TasksLink.AutoSize = true;
+            this.TasksLink.BackColor = System.Drawing.Color.Transparent;
+            this.TasksLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TasksLink.ForeColor = System.Drawing.Color.White;
+            this.TasksLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.TasksLink.LinkColor = System.Drawing.Color.White;
+            this.TasksLink.Location = new System.Drawing.Point(644, 62);
+            this.TasksLink.Name = "TasksLink";
+            this.TasksLink.Size = new System.Drawing.Size(110, 15);
+            this.TasksLink.TabIndex = 3;
+            this.TasksLink.TabStop = true;
+            this.TasksLink.Text = StringTable.DecodeString(2091755762);
+            this.TasksLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TasksLink_LinkClicked);
             // 
-            // ReportLink
+            // HelpLink
             // 
-            this.ReportLink.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ReportLink.AutoSize = true;
-            this.ReportLink.BackColor = System.Drawing.Color.Transparent;
-            this.ReportLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ReportLink.ForeColor = System.Drawing.Color.White;
-            this.ReportLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ReportLink.LinkColor = System.Drawing.Color.White;
-            this.ReportLink.Location = new System.Drawing.Point(761, 62);
-            this.ReportLink.Name = "ReportLink";
-            this.ReportLink.Size = new System.Drawing.Size(33, 15);
-            this.ReportLink.TabIndex = 4;
-            this.ReportLink.TabStop = true;
-            this.ReportLink.Text = StringTable.DecodeString(2091751160);
-            this.ReportLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ScanLink_LinkClicked);
+            this.HelpLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.HelpLink.AutoSize = true;
+            this.HelpLink.BackColor = System.Drawing.Color.Transparent;
+            this.HelpLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.HelpLink.ForeColor = System.Drawing.Color.White;
+            this.HelpLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.HelpLink.LinkColor = System.Drawing.Color.White;
+            this.HelpLink.Location = new System.Drawing.Point(761, 62);
+            this.HelpLink.Name = "HelpLink";
+            this.HelpLink.Size = new System.Drawing.Size(33, 15);
+            this.HelpLink.TabIndex = 4;
+            this.HelpLink.TabStop = true;
+            this.HelpLink.Text = StringTable.DecodeString(2091751160);
+            this.HelpLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.HelpLink_LinkClicked);
             // 
-            // LinkLabel32
+            // ReportProblemLink
             // 
-            this.LinkLabel32.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.LinkLabel32.AutoSize = true;
-            this.LinkLabel32.BackColor = System.Drawing.Color.Transparent;
-            this.LinkLabel32.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LinkLabel32.ForeColor = System.Drawing.Color.White;
-            this.LinkLabel32.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.LinkLabel32.LinkColor = System.Drawing.Color.White;
-            this.LinkLabel32.Location = new System.Drawing.Point(800, 62);
-            this.LinkLabel32.Name = "LinkLabel32";
-            this.LinkLabel32.Size = new System.Drawing.Size(50, 15);
-            this.LinkLabel32.TabIndex = 5;
-            this.LinkLabel32.TabStop = true;
-            this.LinkLabel32.Text = StringTable.DecodeString(2091767513);
-            this.LinkLabel32.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked_1);
+            this.ReportProblemLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.ReportProblemLink.AutoSize = true;
+            this.ReportProblemLink.BackColor = System.Drawing.Color.Transparent;
+            this.ReportProblemLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091754240), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReportProblemLink.ForeColor = System.Drawing.Color.White;
+            this.ReportProblemLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.ReportProblemLink.LinkColor = System.Drawing.Color.White;
+            this.ReportProblemLink.Location = new System.Drawing.Point(800, 62);
+            this.ReportProblemLink.Name = "ReportProblemLink";
+            this.ReportProblemLink.Size = new System.Drawing.Size(50, 15);
+            this.ReportProblemLink.TabIndex = 5;
+            this.ReportProblemLink.TabStop = true;
+            this.ReportProblemLink.Text = StringTable.DecodeString(2091767513);
+            this.ReportProblemLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ReportProblemLink_LinkClicked);
             // 
             // AskButton
             // 
@@ -1801,7 +1802,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.Name = "ProtectionCenter";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringTable.DecodeString(2091767320);
-            this.Load += new System.EventHandler(this.ProtectionCenter_Tick);
+            this.Load += new System.EventHandler(this.ProtectionCenter_Load);
             this.SecurityPanel.ResumeLayout(false);
             this.SecurityPanel.PerformLayout();
             this.BackPanel.ResumeLayout(false);
@@ -1814,8 +1815,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupFeaturePanel.PerformLayout();
             this.AutoTuneFeaturePanel.ResumeLayout(false);
             this.AutoTuneFeaturePanel.PerformLayout();
-            this.IDProtectioNFeaturePanel.ResumeLayout(false);
-            this.IDProtectioNFeaturePanel.PerformLayout();
+            this.IDProtectionFeaturePanel.ResumeLayout(false);
+            this.IDProtectionFeaturePanel.PerformLayout();
             this.ModePanel.ResumeLayout(false);
             this.ModePanel.PerformLayout();
             this.ResumeLayout(false);
