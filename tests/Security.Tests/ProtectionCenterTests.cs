@@ -268,7 +268,7 @@ namespace Security.Tests
                 bool scanningTab = false;
                 Ui.WhenShown<ScansDialogForm>(scans =>
                 {
-                    foreach (string scan in new[] { "ilinkLabel3", "ilinkLabel1" })
+                    foreach (string scan in new[] { "linkLabel3", "quickScanLink" })
                     {
                         Ui.WhenShown<FileBug>(bug =>
                         {
@@ -289,8 +289,8 @@ namespace Security.Tests
                         Ui.Get<ButtonX>(options, "advancedSettingsButton").PerformClick();
                         Ui.Get<ButtonX>(options, "closeButton").PerformClick();
                     });
-                    Ui.Click(Ui.Get<LinkLabel>(scans, "ilinkLabel5"));
-                    Ui.Get<ButtonX>(scans, "ibuttonX1").PerformClick();
+                    Ui.Click(Ui.Get<LinkLabel>(scans, "advancedOptionsLink"));
+                    Ui.Get<ButtonX>(scans, "closeButton").PerformClick();
                 });
                 Ui.Click(Ui.Get<LinkLabel>(center, "ScansLink"));
                 Assert.True(bugsFiled == 2 && scanningTab);

@@ -29,244 +29,244 @@ namespace LansaVo.AntiVirus.Resource
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScansDialogForm));
-            this.ipictureBox1 = new System.Windows.Forms.PictureBox();
-            this.ilabel1 = new System.Windows.Forms.Label();
-            this.ilinkLabel1 = new System.Windows.Forms.LinkLabel();
-            this.ipictureBox2 = new System.Windows.Forms.PictureBox();
-            this.ilabel2 = new System.Windows.Forms.Label();
-            this.ilinkLabel2 = new System.Windows.Forms.LinkLabel();
-            this.ipictureBox3 = new System.Windows.Forms.PictureBox();
-            this.ilabel3 = new System.Windows.Forms.Label();
-            this.ilinkLabel3 = new System.Windows.Forms.LinkLabel();
-            this.ilabel4 = new System.Windows.Forms.Label();
-            this.ilinkLabel4 = new System.Windows.Forms.LinkLabel();
-            this.ibuttonX1 = new DevComponents.DotNetBar.ButtonX();
-            this.ipanel1 = new System.Windows.Forms.Panel();
-            this.ilabel5 = new System.Windows.Forms.Label();
-            this.ilabel6 = new System.Windows.Forms.Label();
-            this.ilinkLabel6 = new System.Windows.Forms.LinkLabel();
-            this.ilinkLabel5 = new System.Windows.Forms.LinkLabel();
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox3)).BeginInit();
-            this.ipanel1.SuspendLayout();
+            this.separator1 = new System.Windows.Forms.PictureBox();
+            this.quickScanLabel = new System.Windows.Forms.Label();
+            this.quickScanLink = new System.Windows.Forms.LinkLabel();
+            this.separator2 = new System.Windows.Forms.PictureBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.separator3 = new System.Windows.Forms.PictureBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.titleLabel = new System.Windows.Forms.Label();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.closeButton = new DevComponents.DotNetBar.ButtonX();
+            this.bottomPanel = new System.Windows.Forms.Panel();
+            this.introLabel = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.advancedOptionsLink = new System.Windows.Forms.LinkLabel();
+            ((System.ComponentModel.ISupportInitialize)(this.separator1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separator2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separator3)).BeginInit();
+            this.bottomPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pictureBox1
+            // separator1
             // 
-            this.ipictureBox1.Image = LocalizedResources.DSC_hrLine;
-            this.ipictureBox1.Location = new System.Drawing.Point(19, 184);
-            this.ipictureBox1.Name = StringTable.DecodeString(2091752390);
-            this.ipictureBox1.Size = new System.Drawing.Size(571, 20);
-            this.ipictureBox1.TabIndex = 8;
-            this.ipictureBox1.TabStop = false;
+            this.separator1.Image = LocalizedResources.DSC_hrLine;
+            this.separator1.Location = new System.Drawing.Point(19, 184);
+            this.separator1.Name = StringTable.DecodeString(2091752390);
+            this.separator1.Size = new System.Drawing.Size(571, 20);
+            this.separator1.TabIndex = 8;
+            this.separator1.TabStop = false;
             // 
-            // label1
+            // quickScanLabel
             // 
-            this.ilabel1.AutoSize = true;
-            this.ilabel1.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel1.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel1.Location = new System.Drawing.Point(250, 147);
-            this.ilabel1.Name = StringTable.DecodeString(2091749666);
-            this.ilabel1.Size = new System.Drawing.Size(339, 30);
-            this.ilabel1.TabIndex = 7;
-            this.ilabel1.Text = StringTable.DecodeString(2091752240);
+            this.quickScanLabel.AutoSize = true;
+            this.quickScanLabel.BackColor = System.Drawing.Color.Transparent;
+            this.quickScanLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.quickScanLabel.Location = new System.Drawing.Point(250, 147);
+            this.quickScanLabel.Name = StringTable.DecodeString(2091749666);
+            this.quickScanLabel.Size = new System.Drawing.Size(339, 30);
+            this.quickScanLabel.TabIndex = 7;
+            this.quickScanLabel.Text = StringTable.DecodeString(2091752240);
             // 
-            // linkLabel1
+            // quickScanLink
             // 
-            this.ilinkLabel1.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ilinkLabel1.AutoSize = true;
-            this.ilinkLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.ilinkLabel1.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel1.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ilinkLabel1.LinkColor = System.Drawing.Color.Gray;
-            this.ilinkLabel1.Location = new System.Drawing.Point(22, 147);
-            this.ilinkLabel1.Name = StringTable.DecodeString(2091752277);
-            this.ilinkLabel1.Size = new System.Drawing.Size(124, 18);
-            this.ilinkLabel1.TabIndex = 6;
-            this.ilinkLabel1.TabStop = true;
-            this.ilinkLabel1.Text = StringTable.DecodeString(2091752262);
-            this.ilinkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.QuickScan);
+            this.quickScanLink.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.quickScanLink.AutoSize = true;
+            this.quickScanLink.BackColor = System.Drawing.Color.Transparent;
+            this.quickScanLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.quickScanLink.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.quickScanLink.LinkColor = System.Drawing.Color.Gray;
+            this.quickScanLink.Location = new System.Drawing.Point(22, 147);
+            this.quickScanLink.Name = StringTable.DecodeString(2091752277);
+            this.quickScanLink.Size = new System.Drawing.Size(124, 18);
+            this.quickScanLink.TabIndex = 6;
+            this.quickScanLink.TabStop = true;
+            this.quickScanLink.Text = StringTable.DecodeString(2091752262);
+            this.quickScanLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.QuickScan);
             // 
-            // pictureBox2
+            // separator2
             // 
-            this.ipictureBox2.Image = LocalizedResources.DSC_hrLine;
-            this.ipictureBox2.Location = new System.Drawing.Point(19, 255);
-            this.ipictureBox2.Name = StringTable.DecodeString(2091752109);
-            this.ipictureBox2.Size = new System.Drawing.Size(571, 20);
-            this.ipictureBox2.TabIndex = 11;
-            this.ipictureBox2.TabStop = false;
+            this.separator2.Image = LocalizedResources.DSC_hrLine;
+            this.separator2.Location = new System.Drawing.Point(19, 255);
+            this.separator2.Name = StringTable.DecodeString(2091752109);
+            this.separator2.Size = new System.Drawing.Size(571, 20);
+            this.separator2.TabIndex = 11;
+            this.separator2.TabStop = false;
             // 
             // label2
             // 
-            this.ilabel2.AutoSize = true;
-            this.ilabel2.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel2.Location = new System.Drawing.Point(250, 218);
-            this.ilabel2.Name = StringTable.DecodeString(2091751847);
-            this.ilabel2.Size = new System.Drawing.Size(278, 30);
-            this.ilabel2.TabIndex = 10;
-            this.ilabel2.Text = StringTable.DecodeString(2091752095);
+            this.label2.AutoSize = true;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
+            this.label2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new System.Drawing.Point(250, 218);
+            this.label2.Name = StringTable.DecodeString(2091751847);
+            this.label2.Size = new System.Drawing.Size(278, 30);
+            this.label2.TabIndex = 10;
+            this.label2.Text = StringTable.DecodeString(2091752095);
             // 
             // linkLabel2
             // 
-            this.ilinkLabel2.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ilinkLabel2.AutoSize = true;
-            this.ilinkLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.ilinkLabel2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ilinkLabel2.LinkColor = System.Drawing.Color.Gray;
-            this.ilinkLabel2.Location = new System.Drawing.Point(22, 218);
-            this.ilinkLabel2.Name = StringTable.DecodeString(2091752146);
-            this.ilinkLabel2.Size = new System.Drawing.Size(82, 17);
-            this.ilinkLabel2.TabIndex = 9;
-            this.ilinkLabel2.TabStop = true;
-            this.ilinkLabel2.Text = StringTable.DecodeString(2091752131);
-            this.ilinkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ilinkLabel2_LinkClicked);
+            this.linkLabel2.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.linkLabel2.AutoSize = true;
+            this.linkLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.linkLabel2.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabel2.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.linkLabel2.LinkColor = System.Drawing.Color.Gray;
+            this.linkLabel2.Location = new System.Drawing.Point(22, 218);
+            this.linkLabel2.Name = StringTable.DecodeString(2091752146);
+            this.linkLabel2.Size = new System.Drawing.Size(82, 17);
+            this.linkLabel2.TabIndex = 9;
+            this.linkLabel2.TabStop = true;
+            this.linkLabel2.Text = StringTable.DecodeString(2091752131);
+            this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
             // 
-            // pictureBox3
+            // separator3
             // 
-            this.ipictureBox3.Image = LocalizedResources.DSC_hrLine;
-            this.ipictureBox3.Location = new System.Drawing.Point(19, 330);
-            this.ipictureBox3.Name = StringTable.DecodeString(2091751980);
-            this.ipictureBox3.Size = new System.Drawing.Size(571, 20);
-            this.ipictureBox3.TabIndex = 14;
-            this.ipictureBox3.TabStop = false;
+            this.separator3.Image = LocalizedResources.DSC_hrLine;
+            this.separator3.Location = new System.Drawing.Point(19, 330);
+            this.separator3.Name = StringTable.DecodeString(2091751980);
+            this.separator3.Size = new System.Drawing.Size(571, 20);
+            this.separator3.TabIndex = 14;
+            this.separator3.TabStop = false;
             // 
             // label3
             // 
-            this.ilabel3.AutoSize = true;
-            this.ilabel3.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel3.Location = new System.Drawing.Point(250, 366);
-            this.ilabel3.Name = StringTable.DecodeString(2091749706);
-            this.ilabel3.Size = new System.Drawing.Size(340, 30);
-            this.ilabel3.TabIndex = 13;
-            this.ilabel3.Text = StringTable.DecodeString(2091751966);
+            this.label3.AutoSize = true;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
+            this.label3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(250, 366);
+            this.label3.Name = StringTable.DecodeString(2091749706);
+            this.label3.Size = new System.Drawing.Size(340, 30);
+            this.label3.TabIndex = 13;
+            this.label3.Text = StringTable.DecodeString(2091751966);
             // 
             // linkLabel3
             // 
-            this.ilinkLabel3.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ilinkLabel3.AutoSize = true;
-            this.ilinkLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.ilinkLabel3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ilinkLabel3.LinkColor = System.Drawing.Color.Gray;
-            this.ilinkLabel3.Location = new System.Drawing.Point(22, 366);
-            this.ilinkLabel3.Name = StringTable.DecodeString(2091752010);
-            this.ilinkLabel3.Size = new System.Drawing.Size(72, 17);
-            this.ilinkLabel3.TabIndex = 12;
-            this.ilinkLabel3.TabStop = true;
-            this.ilinkLabel3.Text = StringTable.DecodeString(2091752891);
-            this.ilinkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Resource_scans_Click);
+            this.linkLabel3.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.linkLabel3.AutoSize = true;
+            this.linkLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.linkLabel3.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabel3.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.linkLabel3.LinkColor = System.Drawing.Color.Gray;
+            this.linkLabel3.Location = new System.Drawing.Point(22, 366);
+            this.linkLabel3.Name = StringTable.DecodeString(2091752010);
+            this.linkLabel3.Size = new System.Drawing.Size(72, 17);
+            this.linkLabel3.TabIndex = 12;
+            this.linkLabel3.TabStop = true;
+            this.linkLabel3.Text = StringTable.DecodeString(2091752891);
+            this.linkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.Resource_scans_Click);
             // 
-            // label4
+            // titleLabel
             // 
-            this.ilabel4.AutoSize = true;
-            this.ilabel4.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel4.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel4.ForeColor = System.Drawing.Color.White;
-            this.ilabel4.Location = new System.Drawing.Point(249, 34);
-            this.ilabel4.Name = StringTable.DecodeString(2091749825);
-            this.ilabel4.Size = new System.Drawing.Size(73, 24);
-            this.ilabel4.TabIndex = 24;
-            this.ilabel4.Text = StringTable.DecodeString(2091752874);
+            this.titleLabel.AutoSize = true;
+            this.titleLabel.BackColor = System.Drawing.Color.Transparent;
+            this.titleLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.ForeColor = System.Drawing.Color.White;
+            this.titleLabel.Location = new System.Drawing.Point(249, 34);
+            this.titleLabel.Name = StringTable.DecodeString(2091749825);
+            this.titleLabel.Size = new System.Drawing.Size(73, 24);
+            this.titleLabel.TabIndex = 24;
+            this.titleLabel.Text = StringTable.DecodeString(2091752874);
             // 
             // linkLabel4
             // 
-            this.ilinkLabel4.ActiveLinkColor = System.Drawing.Color.DarkGray;
-            this.ilinkLabel4.AutoSize = true;
-            this.ilinkLabel4.BackColor = System.Drawing.Color.Transparent;
-            this.ilinkLabel4.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel4.ForeColor = System.Drawing.Color.White;
-            this.ilinkLabel4.LinkColor = System.Drawing.Color.White;
-            this.ilinkLabel4.Location = new System.Drawing.Point(556, 40);
-            this.ilinkLabel4.Name = StringTable.DecodeString(2091752862);
-            this.ilinkLabel4.Size = new System.Drawing.Size(34, 16);
-            this.ilinkLabel4.TabIndex = 25;
-            this.ilinkLabel4.TabStop = true;
-            this.ilinkLabel4.Text = StringTable.DecodeString(2091751160);
-            this.ilinkLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.ilinkLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ilinkLabel4_LinkClicked);
+            this.linkLabel4.ActiveLinkColor = System.Drawing.Color.DarkGray;
+            this.linkLabel4.AutoSize = true;
+            this.linkLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.linkLabel4.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabel4.ForeColor = System.Drawing.Color.White;
+            this.linkLabel4.LinkColor = System.Drawing.Color.White;
+            this.linkLabel4.Location = new System.Drawing.Point(556, 40);
+            this.linkLabel4.Name = StringTable.DecodeString(2091752862);
+            this.linkLabel4.Size = new System.Drawing.Size(34, 16);
+            this.linkLabel4.TabIndex = 25;
+            this.linkLabel4.TabStop = true;
+            this.linkLabel4.Text = StringTable.DecodeString(2091751160);
+            this.linkLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.linkLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel4_LinkClicked);
             // 
-            // buttonX1
+            // closeButton
             // 
-            this.ibuttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.ibuttonX1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
-            this.ibuttonX1.ColorTable = DevComponents.DotNetBar.eButtonColor.Blue;
-            this.ibuttonX1.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.ibuttonX1.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.None;
-            this.ibuttonX1.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.ibuttonX1.Location = new System.Drawing.Point(513, 6);
-            this.ibuttonX1.Name = StringTable.DecodeString(2091749538);
-            this.ibuttonX1.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
-            this.ibuttonX1.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
-            this.ibuttonX1.Size = new System.Drawing.Size(86, 28);
-            this.ibuttonX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.ibuttonX1.TabIndex = 26;
-            this.ibuttonX1.Text = StringTable.DecodeString(2091751066);
-            this.ibuttonX1.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
-            this.ibuttonX1.Click += new System.EventHandler(this.Exit_Click);
+            this.closeButton.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.closeButton.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowOnly;
+            this.closeButton.ColorTable = DevComponents.DotNetBar.eButtonColor.Blue;
+            this.closeButton.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.closeButton.HotTrackingStyle = DevComponents.DotNetBar.eHotTrackingStyle.None;
+            this.closeButton.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.closeButton.Location = new System.Drawing.Point(513, 6);
+            this.closeButton.Name = StringTable.DecodeString(2091749538);
+            this.closeButton.PopupSide = DevComponents.DotNetBar.ePopupSide.Default;
+            this.closeButton.RenderMode = DevComponents.DotNetBar.eRenderMode.Global;
+            this.closeButton.Size = new System.Drawing.Size(86, 28);
+            this.closeButton.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.closeButton.TabIndex = 26;
+            this.closeButton.Text = StringTable.DecodeString(2091751066);
+            this.closeButton.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
+            this.closeButton.Click += new System.EventHandler(this.Exit_Click);
             // 
-            // panel1
+            // bottomPanel
             // 
-            this.ipanel1.BackColor = System.Drawing.Color.Black;
-            this.ipanel1.Controls.Add(this.ibuttonX1);
-            this.ipanel1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.ipanel1.Location = new System.Drawing.Point(0, 451);
-            this.ipanel1.Name = StringTable.DecodeString(2091749549);
-            this.ipanel1.Size = new System.Drawing.Size(611, 43);
-            this.ipanel1.TabIndex = 27;
+            this.bottomPanel.BackColor = System.Drawing.Color.Black;
+            this.bottomPanel.Controls.Add(this.closeButton);
+            this.bottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.bottomPanel.Location = new System.Drawing.Point(0, 451);
+            this.bottomPanel.Name = StringTable.DecodeString(2091749549);
+            this.bottomPanel.Size = new System.Drawing.Size(611, 43);
+            this.bottomPanel.TabIndex = 27;
             // 
-            // label5
+            // introLabel
             // 
-            this.ilabel5.AutoSize = true;
-            this.ilabel5.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel5.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel5.Location = new System.Drawing.Point(22, 104);
-            this.ilabel5.Name = StringTable.DecodeString(2091749880);
-            this.ilabel5.Size = new System.Drawing.Size(275, 18);
-            this.ilabel5.TabIndex = 28;
-            this.ilabel5.Text = StringTable.DecodeString(2091752847);
+            this.introLabel.AutoSize = true;
+            this.introLabel.BackColor = System.Drawing.Color.Transparent;
+            this.introLabel.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.introLabel.Location = new System.Drawing.Point(22, 104);
+            this.introLabel.Name = StringTable.DecodeString(2091749880);
+            this.introLabel.Size = new System.Drawing.Size(275, 18);
+            this.introLabel.TabIndex = 28;
+            this.introLabel.Text = StringTable.DecodeString(2091752847);
             // 
             // label6
             // 
-            this.ilabel6.AutoSize = true;
-            this.ilabel6.BackColor = System.Drawing.Color.Transparent;
-            this.ilabel6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilabel6.Location = new System.Drawing.Point(250, 290);
-            this.ilabel6.Name = StringTable.DecodeString(2091750718);
-            this.ilabel6.Size = new System.Drawing.Size(226, 30);
-            this.ilabel6.TabIndex = 30;
-            this.ilabel6.Text = StringTable.DecodeString(2091752925);
+            this.label6.AutoSize = true;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
+            this.label6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label6.Location = new System.Drawing.Point(250, 290);
+            this.label6.Name = StringTable.DecodeString(2091750718);
+            this.label6.Size = new System.Drawing.Size(226, 30);
+            this.label6.TabIndex = 30;
+            this.label6.Text = StringTable.DecodeString(2091752925);
             // 
             // linkLabel6
             // 
-            this.ilinkLabel6.ActiveLinkColor = System.Drawing.Color.Orange;
-            this.ilinkLabel6.AutoSize = true;
-            this.ilinkLabel6.BackColor = System.Drawing.Color.Transparent;
-            this.ilinkLabel6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel6.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.ilinkLabel6.LinkColor = System.Drawing.Color.Gray;
-            this.ilinkLabel6.Location = new System.Drawing.Point(22, 290);
-            this.ilinkLabel6.Name = StringTable.DecodeString(2091751055);
-            this.ilinkLabel6.Size = new System.Drawing.Size(96, 17);
-            this.ilinkLabel6.TabIndex = 29;
-            this.ilinkLabel6.TabStop = true;
-            this.ilinkLabel6.Text = StringTable.DecodeString(2091752728);
-            this.ilinkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.FileBug2);
+            this.linkLabel6.ActiveLinkColor = System.Drawing.Color.Orange;
+            this.linkLabel6.AutoSize = true;
+            this.linkLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.linkLabel6.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linkLabel6.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+            this.linkLabel6.LinkColor = System.Drawing.Color.Gray;
+            this.linkLabel6.Location = new System.Drawing.Point(22, 290);
+            this.linkLabel6.Name = StringTable.DecodeString(2091751055);
+            this.linkLabel6.Size = new System.Drawing.Size(96, 17);
+            this.linkLabel6.TabIndex = 29;
+            this.linkLabel6.TabStop = true;
+            this.linkLabel6.Text = StringTable.DecodeString(2091752728);
+            this.linkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel6_LinkClicked);
             // 
-            // linkLabel5
+            // advancedOptionsLink
             // 
-            this.ilinkLabel5.AutoSize = true;
-            this.ilinkLabel5.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ilinkLabel5.Location = new System.Drawing.Point(486, 417);
-            this.ilinkLabel5.Name = StringTable.DecodeString(2091752714);
-            this.ilinkLabel5.Size = new System.Drawing.Size(113, 15);
-            this.ilinkLabel5.TabIndex = 31;
-            this.ilinkLabel5.TabStop = true;
-            this.ilinkLabel5.Text = StringTable.DecodeString(2091752827);
-            this.ilinkLabel5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ilinkLabel5_LinkClicked);
+            this.advancedOptionsLink.AutoSize = true;
+            this.advancedOptionsLink.Font = new System.Drawing.Font(StringTable.DecodeString(2091749837), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.advancedOptionsLink.Location = new System.Drawing.Point(486, 417);
+            this.advancedOptionsLink.Name = StringTable.DecodeString(2091752714);
+            this.advancedOptionsLink.Size = new System.Drawing.Size(113, 15);
+            this.advancedOptionsLink.TabIndex = 31;
+            this.advancedOptionsLink.TabStop = true;
+            this.advancedOptionsLink.Text = StringTable.DecodeString(2091752827);
+            this.advancedOptionsLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.advancedOptionsLink_LinkClicked);
             // 
             // ScansDialogForm
             // 
@@ -276,22 +276,22 @@ namespace LansaVo.AntiVirus.Resource
             this.BackgroundImage = LocalizedResources.DSC_cpho_33;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(611, 494);
-            this.Controls.Add(this.ilinkLabel5);
-            this.Controls.Add(this.ilabel6);
-            this.Controls.Add(this.ilinkLabel6);
-            this.Controls.Add(this.ilabel5);
-            this.Controls.Add(this.ipanel1);
-            this.Controls.Add(this.ilinkLabel4);
-            this.Controls.Add(this.ilabel4);
-            this.Controls.Add(this.ipictureBox3);
-            this.Controls.Add(this.ilabel3);
-            this.Controls.Add(this.ilinkLabel3);
-            this.Controls.Add(this.ipictureBox2);
-            this.Controls.Add(this.ilabel2);
-            this.Controls.Add(this.ilinkLabel2);
-            this.Controls.Add(this.ipictureBox1);
-            this.Controls.Add(this.ilabel1);
-            this.Controls.Add(this.ilinkLabel1);
+            this.Controls.Add(this.advancedOptionsLink);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.linkLabel6);
+            this.Controls.Add(this.introLabel);
+            this.Controls.Add(this.bottomPanel);
+            this.Controls.Add(this.linkLabel4);
+            this.Controls.Add(this.titleLabel);
+            this.Controls.Add(this.separator3);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.linkLabel3);
+            this.Controls.Add(this.separator2);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.linkLabel2);
+            this.Controls.Add(this.separator1);
+            this.Controls.Add(this.quickScanLabel);
+            this.Controls.Add(this.quickScanLink);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.DecodeString(2091749514))));
@@ -300,10 +300,10 @@ namespace LansaVo.AntiVirus.Resource
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = StringTable.DecodeString(2091749604);
             this.Load += new System.EventHandler(this.ScansDialogForm_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ipictureBox3)).EndInit();
-            this.ipanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.separator1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separator2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.separator3)).EndInit();
+            this.bottomPanel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -311,22 +311,22 @@ namespace LansaVo.AntiVirus.Resource
 
         #endregion
 
-        private System.Windows.Forms.PictureBox ipictureBox1;
-        private System.Windows.Forms.Label ilabel1;
-        private System.Windows.Forms.LinkLabel ilinkLabel1;
-        private System.Windows.Forms.PictureBox ipictureBox2;
-        private System.Windows.Forms.Label ilabel2;
-        private System.Windows.Forms.LinkLabel ilinkLabel2;
-        private System.Windows.Forms.PictureBox ipictureBox3;
-        private System.Windows.Forms.Label ilabel3;
-        private System.Windows.Forms.LinkLabel ilinkLabel3;
-        private System.Windows.Forms.Label ilabel4;
-        private System.Windows.Forms.LinkLabel ilinkLabel4;
-        private DevComponents.DotNetBar.ButtonX ibuttonX1;
-        private System.Windows.Forms.Panel ipanel1;
-        private System.Windows.Forms.Label ilabel5;
-        private System.Windows.Forms.Label ilabel6;
-        private System.Windows.Forms.LinkLabel ilinkLabel6;
-        private System.Windows.Forms.LinkLabel ilinkLabel5;
+        private System.Windows.Forms.PictureBox separator1;
+        private System.Windows.Forms.Label quickScanLabel;
+        private System.Windows.Forms.LinkLabel quickScanLink;
+        private System.Windows.Forms.PictureBox separator2;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.PictureBox separator3;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.Label titleLabel;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private DevComponents.DotNetBar.ButtonX closeButton;
+        private System.Windows.Forms.Panel bottomPanel;
+        private System.Windows.Forms.Label introLabel;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel advancedOptionsLink;
     }
 }

@@ -15,12 +15,12 @@ namespace LansaVo.AntiVirus.Resource
             
         }
 
-        private void ilinkLabel1_LinkClicked(object sender, EventArgs e)
+        private void linkLabel1_LinkClicked(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void ilinkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.Close();
             System.Diagnostics.Process.Start(StringTable.DecodeString(2091752779));
@@ -36,8 +36,8 @@ namespace LansaVo.AntiVirus.Resource
             }
             catch
             {
-                FileBug scan = new FileBug();
-                scan.ShowDialog();
+                FileBug report = new FileBug();
+                report.ShowDialog();
             }
         }
 
@@ -52,8 +52,8 @@ namespace LansaVo.AntiVirus.Resource
             }
             catch
             {
-                FileBug scan = new FileBug();
-                scan.ShowDialog();
+                FileBug report = new FileBug();
+                report.ShowDialog();
             }
         }
 
@@ -66,14 +66,14 @@ namespace LansaVo.AntiVirus.Resource
             }
             catch
             {
-                using (FileBug scan = new FileBug())
+                using (FileBug report = new FileBug())
                 {
-                    scan.ShowDialog();
+                    report.ShowDialog();
                 }
             }
         }
 
-        private void ilinkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try
             {
@@ -83,9 +83,9 @@ namespace LansaVo.AntiVirus.Resource
             }
             catch
             {
-                using (FileBug scan = new FileBug())
+                using (FileBug report = new FileBug())
                 {
-                    scan.ShowDialog();
+                    report.ShowDialog();
                 }
             }
         }
@@ -108,13 +108,13 @@ namespace LansaVo.AntiVirus.Resource
             }
         }
 
-        private void FileBug2(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel6_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.Close();
             System.Diagnostics.Process.Start(StringTable.DecodeString(2091752570));
         }
 
-        private void ilinkLabel5_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void advancedOptionsLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Opens modally, so this dialog stays open underneath until the options form closes.
             using (AdvancedScanOptions AdvOptions = new AdvancedScanOptions())
