@@ -78,7 +78,7 @@ public sealed partial class BackupSetForm : DevComponents.DotNetBar.Office2007Fo
         // and list box.
         m_edNameOfBackup.Text = m_CBS.BackupName;
         m_edDescriptionOfBackup.Text = m_CBS.BackupDescription;
-        m_edBackupToDir.Text = m_CBS.BackupToDirectory; ;
+        m_edBackupToDir.Text = m_CBS.BackupToDirectory;
         // The folder list can be null because its setter allows it, so the copy is skipped in that
         // case.
         if (m_CBS.BackupDirectories != null)

@@ -2,14 +2,14 @@ using System.IO;
 using System.Collections.Generic;
 
 static class EmbeddedDataLoader {
-    private static System.IO.BinaryReader Matrix;
-    private static byte[] bptr;
-    private static short Ftype;
-    private static int Atype;
-    private static byte[] dptr;
+    private static System.IO.BinaryReader reader;
+    private static byte[] buffer;
+    private static short shortValue;
+    private static int intValue;
+    private static byte[] key;
 
     /// <summary>
     /// Capacity 67 only presizes the table; more keys can still be added.
     /// </summary>
-    private readonly static Dictionary<int, string> Data = new Dictionary<int, string>(67);
+    private readonly static Dictionary<int, string> cache = new Dictionary<int, string>(67);
 }

@@ -156,9 +156,9 @@ namespace ElmeTo.SqliteBlackListProvider
 
                 parameter.Value = hashedUrl;
 
-                object sCalarResult = cmd.ExecuteScalar();
+                object scalarResult = cmd.ExecuteScalar();
 
-                if (sCalarResult == null)
+                if (scalarResult == null)
                 {
                     result = BlackListResult.UrlIsNotInBlackList;
                 }
@@ -166,7 +166,7 @@ namespace ElmeTo.SqliteBlackListProvider
                 {
                     // Only the phishing key is compared. Any other blacklistid is reported as
                     // malware.
-                    int foundBlackListId = Int32.Parse(sCalarResult.ToString());
+                    int foundBlackListId = Int32.Parse(scalarResult.ToString());
 
                     int phishingForeignKey = LookupBlackListForeignKey(BlackListType.PhishingList);
 
@@ -209,7 +209,7 @@ namespace ElmeTo.SqliteBlackListProvider
                 {
                     Log.InfoFormat("Update for blacklist:{0} is incremental update", update.ListType);
 
-                    // oDelete each of these urls from the database:
+                    // Delete each of these urls from the database:
                     using SQLiteConnection cn = OpenConnection();
 
                     // All deletes for this list run in one transaction. Without it, SQLite would
@@ -220,14 +220,14 @@ namespace ElmeTo.SqliteBlackListProvider
                         {
                             // The delete also matches on blacklistid, so removing a hash from one
                             // list leaves the same hash in the other list untouched.
-                            cmd.CommandText = String.Format("DELETE FROM [tblUrl] WHERE [blacklistid]={0} AND [hash]=?", foreignKey);;
+                            cmd.CommandText = String.Format("DELETE FROM [tblUrl] WHERE [blacklistid]={0} AND [hash]=?", foreignKey);
 
                             SQLiteParameter parameter = new SQLiteParameter();
 
                             cmd.Parameters.Add(parameter);
 
                             int numberOfDeletesProcessed = 0;
-                            int suscessfulDeletes = 0;
+                            int successfulDeletes = 0;
                             int failedDeletes = 0;
 
                             List<String> notFound = new List<String>();
@@ -250,11 +250,11 @@ namespace ElmeTo.SqliteBlackListProvider
                                                     update.ListType, removedUrl);
                                 }
                                 else
-                                    suscessfulDeletes++;
+                                    successfulDeletes++;
                             }
 
                             Log.InfoFormat("Keys processed for removal: {0} ", numberOfDeletesProcessed);
-                            Log.InfoFormat("Keys processed for removal (ok, found in list): {0} ", suscessfulDeletes);
+                            Log.InfoFormat("Keys processed for removal (ok, found in list): {0} ", successfulDeletes);
                             Log.InfoFormat("Key processed for removal (not found): {0}", failedDeletes);
                         }
 
@@ -367,11 +367,9 @@ namespace ElmeTo.SqliteBlackListProvider
 
                 using (SQLiteCommand cmd = new SQLiteCommand(cn))
                 {
-                    String sql = String.Format("SELECT major, minor FROM tblVersion INNER JOIN " +
-                                               "tblBlackList ON tblVersion.blacklistid=tblBlackList.blacklistid WHERE blacklistname='{0}'",
+                    cmd.CommandText = String.Format("SELECT major, minor FROM tblVersion INNER JOIN " +
+                                                    "tblBlackList ON tblVersion.blacklistid=tblBlackList.blacklistid WHERE blacklistname='{0}'",
                         BlackListTypeToString(blackListType));
-
-                    cmd.CommandText = sql;
 
                     using (SQLiteDataReader reader = cmd.ExecuteReader())
                     {

@@ -30,11 +30,11 @@ namespace ElmeTo.SafeBrowsingApi.Provider
 		public BlackListResult CheckUrl(string url)
 		{
 			// The variations below are built from the canonical form, as the stored hashes are.
-			string whatTheUrlLookLike = CanonicalizedUrl.Parse(url);
+			string canonicalizedUrl = CanonicalizedUrl.Parse(url);
 
-			Log.DebugFormat("Url: {0} Canonicalized: {1}", url, whatTheUrlLookLike);
+			Log.DebugFormat("Url: {0} Canonicalized: {1}", url, canonicalizedUrl);
 
-			List<string> urlVariationsToTest = GenerateUrlList(whatTheUrlLookLike);
+			List<string> urlVariationsToTest = GenerateUrlList(canonicalizedUrl);
 
 			Log.InfoFormat("Generated: {0} urls to test against the blacklist", urlVariationsToTest.Count);
 
