@@ -304,8 +304,8 @@ namespace ElmeTo.SqliteBlackListProvider
                 {
                     using (SQLiteCommand cmd = new SQLiteCommand(insertConnection))
                     {
-                        // The same hash can be inserted more than once. The shown code does not
-                        // check whether it is already stored.
+                        // The same hash can be inserted more than once: nothing checks whether it
+                        // is already stored.
                         cmd.CommandText = String.Format("INSERT INTO tblUrl (blacklistid, hash) VALUES({0}, ?)", foreignKey);
 
                         SQLiteParameter parameter = new SQLiteParameter();

@@ -24,7 +24,7 @@ internal sealed partial class ResourceAccessor
     }
 
     /// <summary>
-    /// The hidden art stays hidden: this part's resources hold a blank placeholder.
+    /// The hidden art stays hidden: the recovery center's resources hold a blank placeholder.
     /// </summary>
     internal static global::System.Drawing.Bitmap Background()
     {
