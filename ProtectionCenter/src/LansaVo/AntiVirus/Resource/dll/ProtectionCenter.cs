@@ -51,7 +51,7 @@ namespace LansaVo.AntiVirus.Resource.dll
         private System.Windows.Forms.LinkLabel TracksCleanerLink;
         private System.Windows.Forms.Timer RefreshTimer;
         private System.Windows.Forms.LinkLabel LabelActv12;
-        private Panel ModePanel;
+        private Panel HeaderPanel;
         private Panel SecurityPanel;
         private DevComponents.DotNetBar.ButtonX WebButton;
         private DevComponents.DotNetBar.ButtonX AutoScanOnButtonX;
@@ -987,7 +987,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionDetailsLink = new System.Windows.Forms.LinkLabel();
             this.IDProtectionStatus = new System.Windows.Forms.LinkLabel();
             this.IDProtectionLabel = new System.Windows.Forms.Label();
-            this.ModePanel = new System.Windows.Forms.Panel();
+            this.HeaderPanel = new System.Windows.Forms.Panel();
             this.ScansLink = new System.Windows.Forms.LinkLabel();
             this.TasksLink = new System.Windows.Forms.LinkLabel();
             this.HelpLink = new System.Windows.Forms.LinkLabel();
@@ -1000,7 +1000,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoBackupFeaturePanel.SuspendLayout();
             this.AutoTuneFeaturePanel.SuspendLayout();
             this.IDProtectionFeaturePanel.SuspendLayout();
-            this.ModePanel.SuspendLayout();
+            this.HeaderPanel.SuspendLayout();
             this.SuspendLayout();
             // 
             // RefreshTimer
@@ -1684,19 +1684,19 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.IDProtectionLabel.TabIndex = 3;
             this.IDProtectionLabel.Text = StringTable.DecodeString(2091767430);
             // 
-            // ModePanel
+            // HeaderPanel
             // 
-            this.ModePanel.BackgroundImage = LocalizedResources.HeaderBackground();
-            this.ModePanel.Controls.Add(this.AskButton);
-            this.ModePanel.Controls.Add(this.ScansLink);
-            this.ModePanel.Controls.Add(this.TasksLink);
-            this.ModePanel.Controls.Add(this.HelpLink);
-            this.ModePanel.Controls.Add(this.ReportProblemLink);
-            this.ModePanel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.ModePanel.Location = new System.Drawing.Point(0, 0);
-            this.ModePanel.Name = "ModePanel";
-            this.ModePanel.Size = new System.Drawing.Size(862, 93);
-            this.ModePanel.TabIndex = 17;
+            this.HeaderPanel.BackgroundImage = LocalizedResources.HeaderBackground();
+            this.HeaderPanel.Controls.Add(this.AskButton);
+            this.HeaderPanel.Controls.Add(this.ScansLink);
+            this.HeaderPanel.Controls.Add(this.TasksLink);
+            this.HeaderPanel.Controls.Add(this.HelpLink);
+            this.HeaderPanel.Controls.Add(this.ReportProblemLink);
+            this.HeaderPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.HeaderPanel.Location = new System.Drawing.Point(0, 0);
+            this.HeaderPanel.Name = "HeaderPanel";
+            this.HeaderPanel.Size = new System.Drawing.Size(862, 93);
+            this.HeaderPanel.TabIndex = 17;
             // 
             // ScansLink
             // 
@@ -1794,7 +1794,7 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(862, 536);
             this.Controls.Add(this.SecurityPanel);
-            this.Controls.Add(this.ModePanel);
+            this.Controls.Add(this.HeaderPanel);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -1817,8 +1817,8 @@ namespace LansaVo.AntiVirus.Resource.dll
             this.AutoTuneFeaturePanel.PerformLayout();
             this.IDProtectionFeaturePanel.ResumeLayout(false);
             this.IDProtectionFeaturePanel.PerformLayout();
-            this.ModePanel.ResumeLayout(false);
-            this.ModePanel.PerformLayout();
+            this.HeaderPanel.ResumeLayout(false);
+            this.HeaderPanel.PerformLayout();
             this.ResumeLayout(false);
         }
     }
