@@ -939,8 +939,8 @@ namespace LansaVo.AntiVirus.Resource.dll
 
         /// <summary>
         /// RefreshTimer is enabled here with a 2000 ms interval. The first RefreshTimer_Tick
-        /// therefore comes about two seconds after the form starts processing messages, and until then the
-        /// designer texts are shown.
+        /// therefore comes about two seconds after the form starts processing messages, and until
+        /// then the designer texts are shown.
         /// </summary>
         private void InitializeComponent()
         {
